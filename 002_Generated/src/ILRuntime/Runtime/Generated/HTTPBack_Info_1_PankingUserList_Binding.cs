@@ -1,0 +1,43 @@
+using System;
+using System.Reflection;
+using ILRuntime.Runtime.Enviorment;
+using ILRuntime.Runtime.Intepreter;
+using ILRuntime.CLR.Method;
+using ILRuntime.CLR.TypeSystem;
+using ILRuntime.CLR.Utils;
+
+namespace ILRuntime.Runtime.Generated
+{
+    /// <summary>
+    /// Accessors for data of HTTPBack_Info&lt;PankingUserList&gt;. The _0 suffix only marks the
+    /// registration position.
+    /// </summary>
+    unsafe class HTTPBack_Info_1_PankingUserList_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            BindingFlags flag = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public;
+            Type type = typeof(HTTPBack_Info<PankingUserList>);
+            FieldInfo field;
+            field = type.GetField("data", flag);
+            app.RegisterCLRFieldGetter(field, get_data_0);
+            app.RegisterCLRFieldSetter(field, set_data_0);
+
+
+        }
+
+
+
+        static object get_data_0(ref object o)
+        {
+            return ((HTTPBack_Info<PankingUserList>)o).data;
+        }
+        /// <summary>
+        /// v must be a PankingUserList. Any other object throws InvalidCastException on the cast.
+        /// </summary>
+        static void set_data_0(ref object o, object v)
+        {
+            ((HTTPBack_Info<PankingUserList>)o).data = (PankingUserList)v;
+        }
+    }
+}
