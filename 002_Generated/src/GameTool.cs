@@ -15,29 +15,23 @@ using System.Linq;
 
 public class WWWBack_List<T>  
 {
-    public int ret;
-    public string msg;
+    public int code;
+    public string message;
     public List<T> data;
 }
 public class WWWBackFourInfo
 {
-    public int ret;
-    public string msg;
+    public int code;
+    public string message;
     public AnalysisFourInfo_VO data;
-}
-public class SocketBackObject<T>
-{
-    public int ret;
-    public string msg;
-    public T data;
 }
 
 
 
 public class HTTPBack_Info<T>
 {
-    public int ret;
-    public string msg;
+    public int code;
+    public string message;
     public T data;
 }
 public partial class GameTool

@@ -1,0 +1,47 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Base of the panels: listener helpers and sprite loading.
+/// </summary>
+public class BaseItem : MonoBehaviour
+{
+    /// <summary>
+    /// Adds a click listener; the button's earlier listeners stay.
+    /// </summary>
+    public void AddButtonClickListener(Button button, Action action)
+    {
+        if (button != null)
+        {
+            button.onClick.AddListener(() => action());
+        }
+    }
+
+    /// <summary>
+    /// Adds a listener that receives the toggle's new state.
+    /// </summary>
+    public void AddToggleClickListener(Toggle toggle, Action<bool> action)
+    {
+        if (toggle != null)
+        {
+            toggle.onValueChanged.AddListener(isOn => action(isOn));
+        }
+    }
+
+    /// <summary>
+    /// Loads the sprite at the path and sets it on the image at once.
+    /// </summary>
+    public void ChangeImageSprite(string path, Image image, bool setNativeSize = false)
+    {
+        if (image == null)
+        {
+            return;
+        }
+        image.sprite = Resources.Load<Sprite>(path);
+        if (setNativeSize)
+        {
+            image.SetNativeSize();
+        }
+    }
+}

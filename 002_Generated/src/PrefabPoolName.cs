@@ -1,0 +1,7 @@
+/// <summary>
+/// The object pools by name.
+/// </summary>
+public enum PrefabPoolName
+{
+    Default,
+}

@@ -1,0 +1,23 @@
+/// <summary>
+/// Messages sent to a window through UIManager.SendMessageToWnd; each window reacts to its own.
+/// </summary>
+public enum UIMsgID
+{
+    None = 0,
+    One,
+    Four,
+    Thirteen,
+    Close,
+    IdClose,
+    EnterGame,
+    Mediator_Init,
+    eOnBackPush,
+    eWnd_OnRegisterUILayer,
+    UImsg_OpenWnd,
+    eBackClik,
+    ShowSelectiveClearance,
+    eUninstall,
+    eStatistics2_1,
+    UI_MSG_BACK_BTN,
+    eClose,
+}

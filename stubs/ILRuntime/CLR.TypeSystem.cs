@@ -1,0 +1,150 @@
+// Stand-in for ILRuntime (ILRuntime.CLR.TypeSystem): only the members the generated bindings call.
+using System;
+using System.Reflection;
+using ILRuntime.CLR.Utils;
+using ILRuntime.Runtime.Intepreter;
+
+namespace ILRuntime.CLR.TypeSystem
+{
+    /// <summary>
+    /// A type known to the domain: a CLRType for a compiled type or an ILType for a script type.
+    /// </summary>
+    public interface IType
+    {
+        Type TypeForCLR { get; }
+
+        string FullName { get; }
+    }
+
+    /// <summary>
+    /// A compiled type. Its hash (GetHashCode) is the number AppDomain.GetType(int) resolves, and a
+    /// field's hash is its index in GetFields(Public | NonPublic | Instance | Static). Field access
+    /// goes through the getter or setter registered on the domain, else through reflection.
+    /// </summary>
+    public class CLRType : IType
+    {
+        const BindingFlags FieldFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        readonly Type clrType;
+        readonly ILRuntime.Runtime.Enviorment.AppDomain domain;
+        readonly int hash;
+        FieldInfo[] fields;
+
+        internal CLRType(Type clrType, ILRuntime.Runtime.Enviorment.AppDomain domain, int hash)
+        {
+            this.clrType = clrType;
+            this.domain = domain;
+            this.hash = hash;
+        }
+
+        public Type TypeForCLR
+        {
+            get { return clrType; }
+        }
+
+        public string FullName
+        {
+            get { return clrType.FullName; }
+        }
+
+        /// <summary>
+        /// Returns the field hash used in FieldReference and StaticFieldReference slots, or -1.
+        /// </summary>
+        public int GetFieldIndex(string name)
+        {
+            FieldInfo[] all = Fields;
+            for (int i = 0; i < all.Length; i++)
+            {
+                if (all[i].Name == name)
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        public object GetFieldValue(int hash, object target)
+        {
+            FieldInfo field = Fields[hash];
+            ILRuntime.Runtime.Enviorment.CLRFieldGetterDelegate getter = domain.GetFieldGetter(field);
+            if (getter != null)
+            {
+                return getter(ref target);
+            }
+            return field.GetValue(target);
+        }
+
+        public void SetFieldValue(int hash, ref object target, object value)
+        {
+            FieldInfo field = Fields[hash];
+            value = field.FieldType.CheckCLRTypes(value);
+            ILRuntime.Runtime.Enviorment.CLRFieldSetterDelegate setter = domain.GetFieldSetter(field);
+            if (setter != null)
+            {
+                setter(ref target, value);
+            }
+            else
+            {
+                field.SetValue(target, value);
+            }
+        }
+
+        public void SetStaticFieldValue(int hash, object value)
+        {
+            object target = null;
+            SetFieldValue(hash, ref target, value);
+        }
+
+        public override int GetHashCode()
+        {
+            return hash;
+        }
+
+        public override bool Equals(object obj)
+        {
+            return ReferenceEquals(this, obj);
+        }
+
+        FieldInfo[] Fields
+        {
+            get
+            {
+                if (fields == null)
+                {
+                    fields = clrType.GetFields(FieldFlags);
+                }
+                return fields;
+            }
+        }
+    }
+
+    /// <summary>
+    /// A script type; only its static fields are modelled.
+    /// </summary>
+    public class ILType : IType
+    {
+        readonly string fullName;
+        readonly ILTypeStaticInstance staticInstance;
+
+        public ILType(string fullName, int staticFieldCount)
+        {
+            this.fullName = fullName;
+            staticInstance = new ILTypeStaticInstance(staticFieldCount);
+        }
+
+        public Type TypeForCLR
+        {
+            get { return typeof(ILTypeInstance); }
+        }
+
+        public string FullName
+        {
+            get { return fullName; }
+        }
+
+        public ILTypeStaticInstance StaticInstance
+        {
+            get { return staticInstance; }
+        }
+    }
+}

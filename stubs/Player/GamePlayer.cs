@@ -1,0 +1,258 @@
+// Stand-in for the Unity player and for the hot-update scripts' calls: starts the scene (an object
+// holding GameStart), steps frames, and carries out one typed command at a time.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using Newtonsoft.Json;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Pointer = UnityEngine.EventSystems.Pointer;
+
+public class GamePlayer
+{
+    readonly TextWriter _out;
+    Transform _windowRoot;
+    int _logsSeen;
+
+    public GamePlayer(TextWriter output) { _out = output; }
+
+    /// <summary>Empties the scene, then starts it as Unity starts the first scene.</summary>
+    public void Start()
+    {
+        Engine.Reset();
+        DG.Tweening.DOTween.Clear();
+        _logsSeen = UnityEngine.Debug.Logs.Count;
+        new GameObject("GameStart").AddComponent<GameStart>();
+        Engine.Step();
+        ReportLogs();
+    }
+
+    /// <summary>Carries out one command; false once the player should stop.</summary>
+    public bool Run(string line)
+    {
+        var words = Split(line);
+        if (words.Count == 0 || words[0].StartsWith("#")) return true;
+        try
+        {
+            switch (words[0])
+            {
+                case "quit": return false;
+                case "open": Open(words[1], words.Count > 2 ? words[2] : null); break;
+                case "click": Pointer.Click(Obj(words[1])); _out.WriteLine("clicked " + words[1]); break;
+                case "toggle": Toggle(words[1]); break;
+                case "type": Obj(words[1]).GetComponent<InputField>().Type(words.Count > 2 ? words[2] : ""); _out.WriteLine("typed into " + words[1]); break;
+                case "drag": Drag(words[1], words[2]); break;
+                case "wait": Engine.Advance(float.Parse(words[1], System.Globalization.CultureInfo.InvariantCulture)); _out.WriteLine("waited " + words[1] + " s"); break;
+                case "show": Show(words.Count == 1 ? _windowRoot?.gameObject : words[1] == "/" ? null : Obj(words[1])); break;
+                case "back": Back(); break;
+                case "call": Call(words[1], words[2], words[3], words.Skip(4).ToList()); break;
+                case "listen": Listen(words[1], words[2], words[3]); break;
+                default: _out.WriteLine("unknown command: " + words[0]); break;
+            }
+        }
+        catch (Exception e)
+        {
+            _out.WriteLine("error: " + (e is TargetInvocationException t ? t.InnerException : e).Message);
+        }
+        Engine.Flush();
+        ReportLogs();
+        return true;
+    }
+
+    /// <summary>Words split on blanks; a double-quoted word or JSON value may hold blanks.</summary>
+    static List<string> Split(string line)
+    {
+        var words = new List<string>();
+        int i = 0;
+        while (i < line.Length)
+        {
+            if (char.IsWhiteSpace(line[i])) { i++; continue; }
+            int start = i, depth = 0;
+            bool quoted = false;
+            for (; i < line.Length; i++)
+            {
+                char c = line[i];
+                if (quoted) { if (c == '\\') i++; else if (c == '"') quoted = false; continue; }
+                if (c == '"') quoted = true;
+                else if (c == '[' || c == '{') depth++;
+                else if (c == ']' || c == '}') depth--;
+                else if (char.IsWhiteSpace(c) && depth == 0) break;
+            }
+            words.Add(line.Substring(start, i - start));
+        }
+        return words;
+    }
+
+    void ReportLogs()
+    {
+        var logs = UnityEngine.Debug.Logs;
+        for (; _logsSeen < logs.Count; _logsSeen++)
+            if (logs[_logsSeen].type == LogType.Error || logs[_logsSeen].type == LogType.Exception)
+                _out.WriteLine("! " + logs[_logsSeen].type + ": " + logs[_logsSeen].message);
+    }
+
+    void Open(string path, string message)
+    {
+        var ui = Singleton_My<UIManager>.Instance;
+        var wnd = ui.PopUpWnd(path);
+        _windowRoot = wnd.GameObject.transform;
+        if (message != null) ui.SendMessageToWnd(path, (UIMsgID)Enum.Parse(typeof(UIMsgID), message));
+        Engine.Step();
+        _out.WriteLine("opened " + path + " (" + wnd.GetType().Name + ")");
+    }
+
+    /// <summary>The object at a path below the window opened last, or below the scene root with a leading '/'.</summary>
+    public GameObject Obj(string path)
+    {
+        Transform t;
+        if (path.StartsWith("/")) t = Engine.Find(path)?.transform;
+        else t = path == "." ? _windowRoot : _windowRoot?.Find(path);
+        if (t == null) throw new ArgumentException("no object at " + path);
+        return t.gameObject;
+    }
+
+    void Drag(string from, string to)
+    {
+        var source = Obj(from);
+        var target = Obj(to);
+        // A drop target of the prefab holds the 2D collider that the drop is tested against.
+        if (Placeholders.IsPlaceholder(target) && target.GetComponents<Collider2D>().Length == 0) target.AddComponent<BoxCollider2D>();
+        Pointer.Drag(source, target.transform.position);
+        _out.WriteLine("dragged " + from + " onto " + to);
+    }
+
+    void Toggle(string path)
+    {
+        var toggle = Obj(path).GetComponent<Toggle>();
+        if (!toggle.isOn) Pointer.Click(toggle.gameObject);
+        _out.WriteLine(path + " is " + (toggle.isOn ? "on" : "off"));
+    }
+
+    void Back()
+    {
+        Input.KeysDown.Add(KeyCode.Escape);
+        Engine.Step();
+        Input.KeysDown.Remove(KeyCode.Escape);
+        _out.WriteLine("back");
+    }
+
+    void Show(GameObject root)
+    {
+        if (root == null) { foreach (var r in Engine.AllObjects().Where(g => g.transform.parent == null && g.activeSelf)) Show(r); return; }
+        Print(root.transform, 0);
+    }
+
+    void Print(Transform t, int depth)
+    {
+        if (!t.gameObject.activeSelf) return;
+        var parts = new List<string> { new string(' ', depth * 2) + t.name };
+        foreach (var c in t.gameObject.GetComponents<Component>())
+        {
+            switch (c)
+            {
+                case Text x when x.text.Length > 0: parts.Add("\"" + x.text.Replace("\n", "\\n") + "\""); break;
+                case Toggle x: parts.Add(x.isOn ? "[on]" : "[off]"); break;
+                case Image x when x.sprite != null: parts.Add("<" + x.sprite.name + ">"); break;
+                case InputField x: parts.Add("[input \"" + x.text + "\"]"); break;
+            }
+        }
+        _out.WriteLine(string.Join(" ", parts));
+        foreach (Transform c in t) Print(c, depth + 1);
+    }
+
+    /// <summary>A type of the program or the engine by name; "A<B,C>" closes a generic type.</summary>
+    static Type FindType(string name)
+    {
+        var args = GenericArguments(ref name);
+        if (args.Length > 0) name += "`" + args.Length;
+        var type = new[] { typeof(GameStart).Assembly, typeof(GameObject).Assembly }.SelectMany(a => a.GetTypes())
+            .FirstOrDefault(t => t.Name == name || t.FullName == name) ?? Type.GetType(name) ?? Type.GetType("System." + name)
+            ?? throw new ArgumentException("no type " + name);
+        return args.Length > 0 ? type.MakeGenericType(args) : type;
+    }
+
+    /// <summary>Takes "&lt;...&gt;" off the end of a name and resolves the types inside.</summary>
+    static Type[] GenericArguments(ref string name)
+    {
+        int open = name.IndexOf('<');
+        if (open < 0 || !name.EndsWith(">")) return Type.EmptyTypes;
+        var inner = name.Substring(open + 1, name.Length - open - 2);
+        name = name.Substring(0, open);
+        var parts = new List<string>();
+        int depth = 0, start = 0;
+        for (int i = 0; i < inner.Length; i++)
+        {
+            if (inner[i] == '<') depth++;
+            else if (inner[i] == '>') depth--;
+            else if (inner[i] == ',' && depth == 0) { parts.Add(inner.Substring(start, i - start)); start = i + 1; }
+        }
+        parts.Add(inner.Substring(start));
+        return parts.Select(p => FindType(p.Trim())).ToArray();
+    }
+
+    void Call(string path, string typeName, string method, List<string> args)
+    {
+        var type = FindType(typeName);
+        var typeArgs = GenericArguments(ref method);
+        object target = path == "-" ? null : Obj(path).GetComponent(type) ?? throw new ArgumentException("no " + typeName + " on " + path);
+        var flags = BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance);
+        foreach (var m in type.GetMethods(flags).Where(m => m.Name == method && m.GetGenericArguments().Length == typeArgs.Length && m.GetParameters().Length >= args.Count
+                     && m.GetParameters().Skip(args.Count).All(p => p.IsOptional)))
+        {
+            object[] values;
+            try { values = m.GetParameters().Select((p, i) => i < args.Count ? Convert(args[i], p.ParameterType, method + "." + p.Name) : p.DefaultValue).ToArray(); }
+            catch (JsonException) { continue; }
+            var mi = m.IsGenericMethodDefinition ? m.MakeGenericMethod(typeArgs) : m;
+            var result = mi.Invoke(target, values);
+            if (result is System.Collections.IEnumerator e && target is MonoBehaviour mb) mb.StartCoroutine(e);
+            Engine.Step();
+            _out.WriteLine(mi.ReturnType == typeof(void) ? "called " + typeName + "." + method : "=> " + Format(result));
+            return;
+        }
+        throw new ArgumentException("no method " + typeName + "." + method + " taking " + args.Count + " argument(s)");
+    }
+
+    void Listen(string path, string typeName, string field)
+    {
+        var type = FindType(typeName);
+        var target = Obj(path).GetComponent(type) ?? throw new ArgumentException("no " + typeName + " on " + path);
+        var f = type.GetField(field) ?? throw new ArgumentException("no field " + field);
+        f.SetValue(target, Printer(f.FieldType, typeName + "." + field));
+        _out.WriteLine("listening to " + typeName + "." + field);
+    }
+
+    object Convert(string json, Type type, string name)
+    {
+        if (typeof(Delegate).IsAssignableFrom(type)) return Printer(type, name);
+        return JsonConvert.DeserializeObject(json, type);
+    }
+
+    /// <summary>A delegate of the given type that prints each call with its arguments.</summary>
+    Delegate Printer(Type delegateType, string name)
+    {
+        var invoke = delegateType.GetMethod("Invoke");
+        var ps = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+        Action<object[]> print = a => _out.WriteLine(name + "(" + string.Join(", ", a.Select(Format)) + ")");
+        Expression body = Expression.Invoke(Expression.Constant(print), Expression.NewArrayInit(typeof(object), ps.Select(p => Expression.Convert(p, typeof(object)))));
+        if (invoke.ReturnType != typeof(void)) body = Expression.Block(body, Expression.Default(invoke.ReturnType));
+        return Expression.Lambda(delegateType, body, ps).Compile();
+    }
+
+    static string Format(object o)
+    {
+        switch (o)
+        {
+            case null: return "null";
+            case UnityEngine.Object u: return u.name;
+            case string s: return JsonConvert.SerializeObject(s);
+            case DateTime d: return d.ToString("yyyy-MM-dd HH:mm:ss.fff");
+            default:
+                try { return JsonConvert.SerializeObject(o, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore, MaxDepth = 4 }); }
+                catch (Exception) { return o.ToString(); }
+        }
+    }
+}
