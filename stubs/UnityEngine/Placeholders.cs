@@ -50,8 +50,6 @@ namespace UnityEngine
             while (t.children.Count(c => !c.destroyed) < count) Create(t.children.Count.ToString(), t);
         }
 
-        internal static void Touch(Transform t) { }
-
         static bool Serialized(FieldInfo f) =>
             !f.IsStatic && !f.IsInitOnly && !f.IsNotSerialized && (f.IsPublic || f.IsDefined(typeof(SerializeField), true));
 

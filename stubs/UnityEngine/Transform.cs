@@ -17,10 +17,7 @@ namespace UnityEngine
 
         public Transform parent { get => _parent; set => SetParent(value, true); }
         public Transform root => _parent == null ? this : _parent.root;
-        public int childCount
-        {
-            get { Placeholders.Touch(this); return children.Count; }
-        }
+        public int childCount => children.Count;
         public Transform GetChild(int index)
         {
             if (gameObject.placeholder) Placeholders.EnsureChildren(this, index + 1);
