@@ -39,6 +39,12 @@ public class GameStart : MonoSingleton<GameStart>
     {
         UIManager ui = Singleton_My<UIManager>.Instance;
         ui.Register<HiddenNumberPanelUi>(PrefabConsts.HiddenNumberPanel);
+        ui.Register<CircusTroupeMedaitor>(PrefabConsts.CircusTroupePanel);
+        ui.Register<StaffGauge1Medaitor>(PrefabConsts.StaffGauge1Panel);
+        ui.Register<Statistics1PanelMedaitor>(PrefabConsts.Statistics1Panel);
+        ui.Register<Statistics2PanelMedaitor>(PrefabConsts.Statistics2Panel);
+        ui.Register<MultiDigitOperationUi>(PrefabConsts.MultiDigitOperationPanel);
+        ui.Register<TheNumberOfBalancePanelUi>(PrefabConsts.TheNumberOfBalancePanel);
     }
 
     private static Transform CreateCommonConfirm(Transform parent)

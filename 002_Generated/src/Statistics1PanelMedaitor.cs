@@ -24,7 +24,7 @@ public class Statistics1PanelMedaitor : Window
             MonoSingleton<UnityAndroidCommunicationDemo>.Instance.OnBtnBackPush(() => 
             {
                 _Statistics1Panel.ExitGame();
-                UnityCore.Singleton_My<UIManager>.Instance.CloseWnd("UIPrefabs/MiniGame/Statistics1Panel.prefab", false);
+                Singleton_My<UIManager>.Instance.CloseWnd("UIPrefabs/MiniGame/Statistics1Panel.prefab", false);
             }, false);
         }
         // Every message reports true, handled or not.
