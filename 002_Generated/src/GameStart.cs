@@ -12,6 +12,19 @@ public class GameStart : MonoSingleton<GameStart>
     /// <summary> 确认框 </summary>
     private Transform m_CommonConfirm;
 
+    /// <summary> VIP入口开关，取到之前为空 </summary>
+    [System.NonSerialized]
+    public ShowVipBean mShowVipBean;
+
+    /// <summary>
+    /// VIP入口开关：isOpenVip 为 1 时显示 VIP 按钮
+    /// </summary>
+    [System.Serializable]
+    public class ShowVipBean
+    {
+        public int isOpenVip;
+    }
+
     private void Awake()
     {
         GameObject uiCamera = new GameObject("UICamera");

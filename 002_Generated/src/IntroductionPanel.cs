@@ -53,7 +53,7 @@ public class IntroductionPanel : BaseItem
                 txtTitle.text = subjectVO.name;
                 txtContent.text = subjectVO.summary;
                 break;
-            case "TestPaperListVO":
+            case "TestPaperListVONew":
                 TestPaperListVONew statisticsVO = t as TestPaperListVONew;
                 txtTitle.text = statisticsVO.name;
                 break;

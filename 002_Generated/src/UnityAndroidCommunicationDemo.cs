@@ -15,6 +15,9 @@ public class UnityAndroidCommunicationDemo : MonoSingleton<UnityAndroidCommunica
     public Color colorRed = new Color(0.95f, 0.3f, 0.3f);
     public Color colorYellow = new Color(1f, 0.8f, 0.2f);
 
+    /// <summary> 应用配置（分享地址等），由服务器下发 </summary>
+    public AppConfigure appConfigure = new AppConfigure();
+
     /// <summary>
     /// Registers what the back button does, in place of the action registered before.
     /// </summary>

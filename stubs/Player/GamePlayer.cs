@@ -203,10 +203,10 @@ public class GamePlayer
         foreach (var m in type.GetMethods(flags).Where(m => m.Name == method && m.GetGenericArguments().Length == typeArgs.Length && m.GetParameters().Length >= args.Count
                      && m.GetParameters().Skip(args.Count).All(p => p.IsOptional)))
         {
-            object[] values;
-            try { values = m.GetParameters().Select((p, i) => i < args.Count ? Convert(args[i], p.ParameterType, method + "." + p.Name) : p.DefaultValue).ToArray(); }
-            catch (JsonException) { continue; }
             var mi = m.IsGenericMethodDefinition ? m.MakeGenericMethod(typeArgs) : m;
+            object[] values;
+            try { values = mi.GetParameters().Select((p, i) => i < args.Count ? Convert(args[i], p.ParameterType, method + "." + p.Name) : p.DefaultValue).ToArray(); }
+            catch (JsonException) { continue; }
             var result = mi.Invoke(target, values);
             if (result is System.Collections.IEnumerator e && target is MonoBehaviour mb) mb.StartCoroutine(e);
             Engine.Step();
@@ -227,7 +227,7 @@ public class GamePlayer
 
     object Convert(string json, Type type, string name)
     {
-        if (typeof(Delegate).IsAssignableFrom(type)) return Printer(type, name);
+        if (typeof(Delegate).IsAssignableFrom(type)) return json == "null" ? null : Printer(type, name);
         return JsonConvert.DeserializeObject(json, type);
     }
 

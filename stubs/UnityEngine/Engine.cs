@@ -126,7 +126,7 @@ namespace UnityEngine
         {
             if (name.Contains('/'))
             {
-                var path = name.TrimStart('/');
+                var path = name.TrimStart('/') + "/";
                 int i = path.IndexOf('/');
                 foreach (var r in Roots.Where(r => r.name == path.Substring(0, i) && r.gameObject.activeInHierarchy))
                 {

@@ -100,14 +100,18 @@ namespace UnityEngine
 
         static int Length(Component c, FieldInfo f) => ArrayLengths.TryGetValue(f.DeclaringType.Name + "." + f.Name, out var n) ? n : DefaultArrayLength;
 
+        /// <summary>The child of that name the prefab already shows, else a new one: a field and a path name the same object.</summary>
+        static Transform Child(string name, Transform parent) =>
+            parent.children.FirstOrDefault(c => c.name == name && !c.destroyed) ?? Create(name, parent);
+
         static object Make(Type t, string name, Transform parent)
         {
-            if (t == typeof(GameObject)) return Create(name, parent).gameObject;
-            if (typeof(Transform).IsAssignableFrom(t)) return Create(name, parent);
+            if (t == typeof(GameObject)) return Child(name, parent).gameObject;
+            if (typeof(Transform).IsAssignableFrom(t)) return Child(name, parent);
             if (typeof(Component).IsAssignableFrom(t))
             {
                 var concrete = GameObject.Concrete(t);
-                return concrete == null ? null : Create(name, parent).gameObject.GetComponent(concrete);
+                return concrete == null ? null : Child(name, parent).gameObject.GetComponent(concrete);
             }
             if (t.IsAbstract || t.GetConstructor(Type.EmptyTypes) == null) return null;
             var o = (Object)Activator.CreateInstance(t);

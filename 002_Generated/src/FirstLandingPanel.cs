@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 首次登录面板
+/// </summary>
+public class FirstLandingPanel : MonoBehaviour
+{
+}

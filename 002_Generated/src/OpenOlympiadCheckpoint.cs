@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 奥数关卡
+/// </summary>
+public class OpenOlympiadCheckpoint : MonoBehaviour
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 下拉选择（年级）
+/// </summary>
+public class UIDropdownItem : MonoBehaviour
+{
+}

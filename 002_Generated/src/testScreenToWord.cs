@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 分辨率适配
+/// </summary>
+public class testScreenToWord : MonoBehaviour
+{
+}
