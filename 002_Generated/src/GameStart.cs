@@ -39,6 +39,7 @@ public class GameStart : MonoSingleton<GameStart>
     {
         UIManager ui = Singleton_My<UIManager>.Instance;
         ui.Register<HiddenNumberPanelUi>(PrefabConsts.HiddenNumberPanel);
+        ui.Register<HorTypewritingUi>(PrefabConsts.HorTypewritingPanel);
     }
 
     private static Transform CreateCommonConfirm(Transform parent)

@@ -16,7 +16,8 @@ public class HorTypewritingPanel : MonoBehaviour, IPointerDownHandler, IPointerU
     public Action<string> changeTextAction;
     public Action testAction;
     /// <summary>
-    /// This receives eXInput.text on every close path, before the fields are cleared.
+    /// This receives the typed text on every close path (in chemistry mode the first chemical input's,
+    /// as changeText reports it), before the fields are cleared.
     /// </summary>
     public Action<string> inputEndAction;
     /// <summary>
@@ -285,7 +286,7 @@ public class HorTypewritingPanel : MonoBehaviour, IPointerDownHandler, IPointerU
             Singleton_My<UIManager>.Instance.m_UiRootCanvas.renderMode = RenderMode.ScreenSpaceCamera;
             Singleton_My<UIManager>.Instance.CloseWnd("UIPrefabs/Hall/HorTypewritingPanel.prefab", false);
             if (inputEndAction != null) {
-                inputEndAction(eXInput.text);
+                inputEndAction(chemicalTEXInputs[0].text);
             }
             foreach (TEXInput tEXInput in chemicalTEXInputs) {
                 tEXInput.text = "";
@@ -299,7 +300,7 @@ public class HorTypewritingPanel : MonoBehaviour, IPointerDownHandler, IPointerU
             Singleton_My<UIManager>.Instance.m_UiRootCanvas.renderMode = RenderMode.ScreenSpaceCamera;
             Singleton_My<UIManager>.Instance.CloseWnd("UIPrefabs/Hall/HorTypewritingPanel.prefab", false);
             if (inputEndAction != null) {
-                inputEndAction(eXInput.text);
+                inputEndAction(chemicalTEXInputs[0].text);
             }
             foreach (TEXInput tEXInput in chemicalTEXInputs) {
                 tEXInput.text = "";
@@ -371,7 +372,7 @@ public class HorTypewritingPanel : MonoBehaviour, IPointerDownHandler, IPointerU
         Singleton_My<UIManager>.Instance.m_UiRootCanvas.renderMode = RenderMode.ScreenSpaceCamera;
         Singleton_My<UIManager>.Instance.CloseWnd("UIPrefabs/Hall/HorTypewritingPanel.prefab", false);
         if (inputEndAction != null) {
-            inputEndAction(eXInput.text);
+            inputEndAction(keyboardType == 0 ? eXInput.text : chemicalTEXInputs[0].text);
         }
         if (keyboardType == 0) {
             eXInput.text = "";
@@ -400,7 +401,7 @@ public class HorTypewritingPanel : MonoBehaviour, IPointerDownHandler, IPointerU
             Singleton_My<UIManager>.Instance.m_UiRootCanvas.renderMode = RenderMode.ScreenSpaceCamera;
             Singleton_My<UIManager>.Instance.CloseWnd("UIPrefabs/Hall/HorTypewritingPanel.prefab", false);
             if (inputEndAction != null) {
-                inputEndAction(eXInput.text);
+                inputEndAction(keyboardType == 0 ? eXInput.text : chemicalTEXInputs[0].text);
             }
             if (keyboardType == 0) {
                 eXInput.text = "";

@@ -15,16 +15,33 @@ namespace UnityEngine
         static int _depth;
         /// <summary>Elements given to an Inspector-wired array or list that the prefab would fill.</summary>
         public const int DefaultArrayLength = 3;
-        /// <summary>Per "Class.field": how many elements the prefab gives that array or list.</summary>
+        /// <summary>Per "Class.field": how many elements the prefab gives that array or list (a list the code
+        /// creates empty gets them only when it is named here).</summary>
         public static readonly Dictionary<string, int> ArrayLengths = new Dictionary<string, int>();
 
-        /// <summary>Loads a prefab path as a blank placeholder object.</summary>
+        /// <summary>Loads a prefab path as a blank placeholder object, with what the prefab's data file
+        /// (Resources/&lt;path&gt;.txt beside the program) says it holds.</summary>
         public static GameObject LoadPrefab(string path)
         {
             var name = System.IO.Path.GetFileNameWithoutExtension(path);
             var go = new GameObject(name, true);
             Place(go.transform);
+            var data = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", path + ".txt");
+            if (System.IO.File.Exists(data)) ApplyData(go, System.IO.File.ReadAllLines(data));
             return go;
+        }
+
+        /// <summary>Data lines: "length Class.field n" (an ArrayLengths entry), "text path words" (the Text at
+        /// that path below the prefab's root); other lines are comments.</summary>
+        static void ApplyData(GameObject go, string[] lines)
+        {
+            foreach (var line in lines)
+            {
+                var w = line.Split(' ', 3);
+                if (w.Length < 3) continue;
+                if (w[0] == "length") ArrayLengths[w[1]] = int.Parse(w[2]);
+                else if (w[0] == "text") go.transform.Find(w[1]).gameObject.GetComponent<UI.Text>().text = w[2];
+            }
         }
 
         /// <summary>Whether the object stands in for prefab content.</summary>
@@ -88,7 +105,8 @@ namespace UnityEngine
                             f.SetValue(c, arr);
                         }
                     }
-                    else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && IsEngineObject(ft.GetGenericArguments()[0]) && value == null)
+                    else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && IsEngineObject(ft.GetGenericArguments()[0])
+                             && (value == null || ((IList)value).Count == 0 && ArrayLengths.ContainsKey(f.DeclaringType.Name + "." + f.Name)))
                     {
                         var list = (IList)Activator.CreateInstance(ft);
                         int n = Length(c, f);

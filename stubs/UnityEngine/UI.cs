@@ -79,7 +79,7 @@ namespace UnityEngine.UI
         public float preferredHeight => fontSize * (1 + text.Count(ch => ch == '\n'));
     }
 
-    public class Selectable : UIBehaviour
+    public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler
     {
         public enum Transition { None, ColorTint, SpriteSwap, Animation }
         [SerializeField] bool m_Interactable = true;
@@ -89,6 +89,9 @@ namespace UnityEngine.UI
         public Image image { get => targetGraphic as Image ?? GetComponent<Image>(); set => targetGraphic = value; }
         public virtual void Select() => EventSystem.current.SetSelectedGameObject(gameObject);
         public bool IsInteractable() => interactable && isActiveAndEnabled;
+        // A press on a control is the control's own, as in Unity: it is not handed to the objects above.
+        public virtual void OnPointerDown(PointerEventData eventData) { }
+        public virtual void OnPointerUp(PointerEventData eventData) { }
     }
 
     public class Button : Selectable, IPointerClickHandler

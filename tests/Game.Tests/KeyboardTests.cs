@@ -1,0 +1,35 @@
+using Xunit;
+
+public class KeyboardTests
+{
+    const string Prefab = "UIPrefabs/Hall/HorTypewritingPanel.prefab";
+
+    static Session Open(int type)
+    {
+        var s = new Session();
+        s.Run("open " + Prefab, "listen . HorTypewritingPanel changeTextAction", "listen . HorTypewritingPanel inputEndAction",
+            "call . HorTypewritingPanel InitReset " + type);
+        return s;
+    }
+
+    [Fact]
+    public void TheBigKeyboardHandsBackWhatWasTypedOnConfirm()
+    {
+        var s = Open(0);
+        s.Run("click BigKeyboard/NumberKeyboardPanel/btn1", "click BigKeyboard/NumberKeyboardPanel/btnTimes",
+            "toggle togKeyboardSwitchList1", "click BigKeyboard/EnglishKeyboardPanel/btnabc", "click BigKeyboard/EnglishKeyboardPanel/btnabc",
+            "toggle togKeyboardSwitchList2", "click BigKeyboard/FormulaKeyboarPanel/btn^2", "click BigKeyboard/FormulaKeyboarPanel/btnDelete");
+        Assert.Contains("inputEndAction(\"1×b^{2\")", s.Run("click btnConfirmInputBig"));
+        Assert.Null(Singleton_My<UIManager>.Instance.FindWndByName(Prefab));
+    }
+
+    [Fact]
+    public void ASubstanceButtonTypesItsFormulaAndConfirmHandsItBack()
+    {
+        var s = Open(1);
+        s.Run("click ChemistryNumberKeyboardPanel/btn2", "click ChemistryNumberKeyboardPanel/btnMaterialList0",
+            "toggle ChemicalSubstancesKeyboard/togMaterialList2");
+        Assert.Contains("changeTextAction(\"②H₂O\")", s.Run("click ChemicalSubstancesKeyboard/MaterialPanelList1/Viewport/Content/H₂O"));
+        Assert.Contains("inputEndAction(\"②H₂O\")", s.Run("click ChemicalSubstancesKeyboard/btnChemicalSubstancesConfirmInput"));
+    }
+}
