@@ -45,6 +45,7 @@ public class GameStart : MonoSingleton<GameStart>
         ui.Register<Statistics2PanelMedaitor>(PrefabConsts.Statistics2Panel);
         ui.Register<MultiDigitOperationUi>(PrefabConsts.MultiDigitOperationPanel);
         ui.Register<TheNumberOfBalancePanelUi>(PrefabConsts.TheNumberOfBalancePanel);
+        ui.Register<HorTypewritingUi>(PrefabConsts.HorTypewritingPanel);
     }
 
     private static Transform CreateCommonConfirm(Transform parent)
