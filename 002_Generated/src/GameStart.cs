@@ -1,16 +1,22 @@
+using System;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using AppDomain = ILRuntime.Runtime.Enviorment.AppDomain;
 
 /// <summary>
 /// The start: the component of the first scene. It builds what the scene holds (the UI camera,
-/// the root canvas, the holder of the managers, the confirm box) and registers each window class
-/// under its prefab path.
+/// the root canvas, the holder of the managers, the confirm box), registers each window class
+/// under its prefab path, and creates the domain of the hot-update scripts with the bindings.
 /// </summary>
 public class GameStart : MonoSingleton<GameStart>
 {
     /// <summary> 确认框 </summary>
     private Transform m_CommonConfirm;
+
+    /// <summary> 热更脚本的运行域：脚本经这里注册的绑定调用本程序集 </summary>
+    public AppDomain AppDomain { get; private set; }
 
     private void Awake()
     {
@@ -29,6 +35,9 @@ public class GameStart : MonoSingleton<GameStart>
         Singleton_My<UIManager>.Instance.Init(canvas);
         RegisterWindows();
 
+        AppDomain = new AppDomain();
+        RegisterBindings();
+
         m_CommonConfirm = CreateCommonConfirm(uiRoot.transform);
     }
 
@@ -39,6 +48,27 @@ public class GameStart : MonoSingleton<GameStart>
     {
         UIManager ui = Singleton_My<UIManager>.Instance;
         ui.Register<HiddenNumberPanelUi>(PrefabConsts.HiddenNumberPanel);
+    }
+
+    /// <summary>
+    /// CLRBindings.Initialize names binding classes that are generated from the hot-update
+    /// assembly and are not all here, so each binding class present registers itself: every type
+    /// of ILRuntime.Runtime.Generated with a static Register(AppDomain).
+    /// </summary>
+    private void RegisterBindings()
+    {
+        foreach (Type type in typeof(GameStart).Assembly.GetTypes())
+        {
+            if (type.Namespace != "ILRuntime.Runtime.Generated")
+            {
+                continue;
+            }
+            MethodInfo register = type.GetMethod("Register", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(AppDomain) }, null);
+            if (register != null)
+            {
+                register.Invoke(null, new object[] { AppDomain });
+            }
+        }
     }
 
     private static Transform CreateCommonConfirm(Transform parent)

@@ -51,6 +51,9 @@ public class GamePlayer
                 case "back": Back(); break;
                 case "call": Call(words[1], words[2], words[3], words.Skip(4).ToList()); break;
                 case "listen": Listen(words[1], words[2], words[3]); break;
+                case "get": Get(words[1], words[2], words[3]); break;
+                case "set": Set(words[1], words[2], words[3], words[4]); break;
+                case "new": New(words[1], words.Skip(2).ToList()); break;
                 default: _out.WriteLine("unknown command: " + words[0]); break;
             }
         }
@@ -207,10 +210,11 @@ public class GamePlayer
             try { values = m.GetParameters().Select((p, i) => i < args.Count ? Convert(args[i], p.ParameterType, method + "." + p.Name) : p.DefaultValue).ToArray(); }
             catch (JsonException) { continue; }
             var mi = m.IsGenericMethodDefinition ? m.MakeGenericMethod(typeArgs) : m;
-            var result = mi.Invoke(target, values);
+            var (viaBinding, result) = Domain.TryInvokeRedirection(mi, target, values);
+            if (!viaBinding) result = mi.Invoke(target, values);
             if (result is System.Collections.IEnumerator e && target is MonoBehaviour mb) mb.StartCoroutine(e);
             Engine.Step();
-            _out.WriteLine(mi.ReturnType == typeof(void) ? "called " + typeName + "." + method : "=> " + Format(result));
+            _out.WriteLine((mi.ReturnType == typeof(void) ? "called " + typeName + "." + method : "=> " + Format(result)) + Via(viaBinding));
             return;
         }
         throw new ArgumentException("no method " + typeName + "." + method + " taking " + args.Count + " argument(s)");
@@ -225,9 +229,65 @@ public class GamePlayer
         _out.WriteLine("listening to " + typeName + "." + field);
     }
 
+    /// <summary>The domain of the hot-update scripts: a script's call, field access or new goes through its bindings.</summary>
+    static ILRuntime.Runtime.Enviorment.AppDomain Domain => GameStart.Instance.AppDomain;
+
+    static string Via(bool viaBinding) => viaBinding ? " (via binding)" : "";
+
+    /// <summary>A public field of the component at a path, or a static one with "-" for the path.</summary>
+    FieldInfo Field(string path, string typeName, string name, out object target)
+    {
+        var type = FindType(typeName);
+        target = path == "-" ? null : Obj(path).GetComponent(type) ?? throw new ArgumentException("no " + typeName + " on " + path);
+        return type.GetField(name, BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance)) ?? throw new ArgumentException("no field " + typeName + "." + name);
+    }
+
+    void Get(string path, string typeName, string name)
+    {
+        var f = Field(path, typeName, name, out var target);
+        var (viaBinding, value) = Domain.TryGetFieldValue(f, target);
+        if (!viaBinding) value = f.GetValue(target);
+        _out.WriteLine("=> " + Format(value) + Via(viaBinding));
+    }
+
+    void Set(string path, string typeName, string name, string value)
+    {
+        var f = Field(path, typeName, name, out var target);
+        var v = Convert(value, f.FieldType, typeName + "." + name);
+        bool viaBinding = Domain.TrySetFieldValue(f, ref target, v);
+        if (!viaBinding) f.SetValue(target, v);
+        _out.WriteLine("set " + typeName + "." + name + Via(viaBinding));
+    }
+
+    /// <summary>A new instance: by the type's registered factory when there is one, else by its constructor.</summary>
+    void New(string typeName, List<string> args)
+    {
+        var type = FindType(typeName);
+        if (args.Count == 0)
+        {
+            var (made, instance) = Domain.TryCreateDefaultInstance(type);
+            if (made) { _out.WriteLine("=> " + Format(instance) + " (via factory)"); return; }
+            if (type.IsValueType) { _out.WriteLine("=> " + Format(Activator.CreateInstance(type))); return; }
+        }
+        foreach (var c in type.GetConstructors().Where(c => c.GetParameters().Length == args.Count))
+        {
+            object[] values;
+            try { values = c.GetParameters().Select((p, i) => Convert(args[i], p.ParameterType, typeName + "." + p.Name)).ToArray(); }
+            catch (JsonException) { continue; }
+            var (viaBinding, result) = Domain.TryInvokeRedirection(c, null, values);
+            if (!viaBinding) result = c.Invoke(values);
+            _out.WriteLine("=> " + Format(result) + Via(viaBinding));
+            return;
+        }
+        throw new ArgumentException("no constructor " + typeName + " taking " + args.Count + " argument(s)");
+    }
+
+    /// <summary>An argument read as JSON; a delegate prints its calls; an engine object is given by its object path.</summary>
     object Convert(string json, Type type, string name)
     {
         if (typeof(Delegate).IsAssignableFrom(type)) return Printer(type, name);
+        if (typeof(UnityEngine.Object).IsAssignableFrom(type) && json != "null")
+            return type == typeof(GameObject) ? Obj(json) : Obj(json).GetComponent(type) ?? throw new ArgumentException("no " + type.Name + " on " + json);
         return JsonConvert.DeserializeObject(json, type);
     }
 

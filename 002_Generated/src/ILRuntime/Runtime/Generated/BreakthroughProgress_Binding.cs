@@ -47,6 +47,24 @@ namespace ILRuntime.Runtime.Generated
             return __ret;
         }
 
+        static StackObject* OnSetSlider_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            // A float sits inline in the slot: its bits are in Value.
+            System.Single @value = *(float*)&ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            BreakthroughProgress instance_of_this_method = (BreakthroughProgress)typeof(BreakthroughProgress).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            instance_of_this_method.OnSetSlider(@value);
+
+            return __ret;
+        }
+
 
 
     }

@@ -66,7 +66,7 @@ namespace ILRuntime.Runtime.Generated
             field = type.GetField("txtTaking", flag);
             app.RegisterCLRFieldGetter(field, get_txtTaking_11);
             app.RegisterCLRFieldSetter(field, set_txtTaking_11);
-            field = type.GetField("txtPritevioCoin", flag);
+            field = type.GetField("txtDoraCoin", flag);
             app.RegisterCLRFieldGetter(field, get_txtPritevioCoin_12);
             app.RegisterCLRFieldSetter(field, set_txtPritevioCoin_12);
             field = type.GetField("imgBranch", flag);
@@ -224,12 +224,12 @@ namespace ILRuntime.Runtime.Generated
 
         static object get_txtPritevioCoin_12(ref object o)
         {
-            return ((global::EvaluationRewardPanel)o).txtPritevioCoin;
+            return ((global::EvaluationRewardPanel)o).txtDoraCoin;
         }
 
         static void set_txtPritevioCoin_12(ref object o, object v)
         {
-            ((global::EvaluationRewardPanel)o).txtPritevioCoin = (UnityEngine.UI.Text)v;
+            ((global::EvaluationRewardPanel)o).txtDoraCoin = (UnityEngine.UI.Text)v;
         }
 
         static object get_imgBranch_13(ref object o)

@@ -37,6 +37,40 @@ namespace ILRuntime.Runtime.Generated
         }
 
 
+        static StackObject* Request_POST_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            // Six slots: the instance, form, callback, the two flags and the float. The result is
+            // written over the instance slot.
+            StackObject* __ret = ILIntepreter.Minus(__esp, 6);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            // A float sits inline in the slot: its bits are in Value.
+            System.Single @delay = *(float*)&ptr_of_this_method->Value;
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Boolean @judgeCode = ptr_of_this_method->Value == 1;
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            System.Boolean @showLoading = ptr_of_this_method->Value == 1;
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 4);
+            System.Action<System.String> @callback = (System.Action<System.String>)typeof(System.Action<System.String>).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 5);
+            global::UnityEngine.WWWForm @form = (global::UnityEngine.WWWForm)typeof(global::UnityEngine.WWWForm).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 6);
+            global::HttpRequestItem instance_of_this_method = (global::HttpRequestItem)typeof(global::HttpRequestItem).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.Request_POST(@form, @callback, @showLoading, @judgeCode, @delay);
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is CrossBindingAdaptorType)
+            {    
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+
         static StackObject* Request_GET_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;

@@ -1,0 +1,33 @@
+using System.Linq;
+using UnityEngine.UI;
+using Xunit;
+
+public class ILRuntimeTests
+{
+    [Fact]
+    public void EveryBindingClassPresentRegisters()
+    {
+        var domain = new ILRuntime.Runtime.Enviorment.AppDomain();
+        var bindings = typeof(GameStart).Assembly.GetTypes().Where(t => t.Namespace == "ILRuntime.Runtime.Generated" && t.GetMethod("Register") != null).ToList();
+        Assert.True(bindings.Count >= 40);
+        foreach (var t in bindings) t.GetMethod("Register").Invoke(null, new object[] { domain });
+    }
+
+    [Fact]
+    public void AScriptsCallsFieldsAndNewsGoThroughTheBindings()
+    {
+        var s = new Session();
+        // Method: an object argument (Vector3) and a float value read from its slot.
+        Assert.Matches("^=> {\"x\":2.0,\"y\":4.0,\"z\":6.0,.*} \\(via binding\\)\n$", s.Run("call - Vector3 op_Multiply {\"x\":1,\"y\":2,\"z\":3} 2"));
+        // Constructor and factory.
+        Assert.Matches("^=> {\"x\":1.0,\"y\":2.0,\"z\":3.0,.*} \\(via binding\\)\n$", s.Run("new Vector3 1 2 3"));
+        Assert.EndsWith("} (via factory)\n", s.Run("new Vector3"));
+        // Static field.
+        Assert.Equal("=> \"wss://pk.example\" (via binding)\n", s.Run("get - UrlConsts address"));
+        // Field getter and setter of a panel read and write the real field.
+        s.Run("open UIPrefabs/EvaluationRewardPanel.prefab");
+        Assert.Equal("=> txtDoraCoin (via binding)\n", s.Run("get . EvaluationRewardPanel txtDoraCoin"));
+        Assert.Equal("set EvaluationRewardPanel.txtDoraCoin (via binding)\n", s.Run("set . EvaluationRewardPanel txtDoraCoin txtAccuracy"));
+        Assert.Same(s.Get<Text>("txtAccuracy"), s.Get<EvaluationRewardPanel>(".").txtDoraCoin);
+    }
+}
