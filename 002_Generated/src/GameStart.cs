@@ -39,6 +39,8 @@ public class GameStart : MonoSingleton<GameStart>
     {
         UIManager ui = Singleton_My<UIManager>.Instance;
         ui.Register<HiddenNumberPanelUi>(PrefabConsts.HiddenNumberPanel);
+        ui.Register<CalculationMedaitor>(PrefabConsts.CalculationPanel);
+        ui.Register<DuoMiNuoGameMedaitor>(PrefabConsts.DuoMiNuoGamePanel);
     }
 
     private static Transform CreateCommonConfirm(Transform parent)

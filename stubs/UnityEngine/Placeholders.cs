@@ -16,7 +16,20 @@ namespace UnityEngine
         /// <summary>Elements given to an Inspector-wired array or list that the prefab would fill.</summary>
         public const int DefaultArrayLength = 3;
         /// <summary>Per "Class.field": how many elements the prefab gives that array or list.</summary>
-        public static readonly Dictionary<string, int> ArrayLengths = new Dictionary<string, int>();
+        public static readonly Dictionary<string, int> ArrayLengths = new Dictionary<string, int>
+        {
+            ["CalendarPanel._WeekSprite0"] = 7,
+            ["DuoMiNuoGamePanel.SpriteList"] = 12,
+        };
+        /// <summary>Per object path from the prefab's root: how many children the prefab gives it, where the code
+        /// counts or indexes them before it asks for one by name. They are there as soon as the object is.</summary>
+        public static readonly Dictionary<string, int> ChildCounts = new Dictionary<string, int>
+        {
+            ["CalculationPanel/GameControl/BelowPointParent"] = 5,
+            ["CalendarPanel/GameControl/CalendarTypeParent/CalendarType0/ImaBg0/CardParent0"] = 7,
+            ["CalendarPanel/GameControl/CalendarTypeParent/CalendarType1/ImaBg1/CardParent1"] = 35,
+            ["DuoMiNuoGamePanel/GameControl/BrandParent"] = 3,
+        };
 
         /// <summary>Loads a prefab path as a blank placeholder object.</summary>
         public static GameObject LoadPrefab(string path)
@@ -35,6 +48,7 @@ namespace UnityEngine
             var go = new GameObject(name, true);
             go.transform.SetParent(parent, false);
             Place(go.transform);
+            if (ChildCounts.TryGetValue(PrefabPath(go.transform), out var n)) EnsureChildren(go.transform, n);
             return go.transform;
         }
 
@@ -44,6 +58,9 @@ namespace UnityEngine
             int k = ++_count;
             t.position = new Vector3((k % 64) * 150f, (k / 64) * 150f + 150f, 0);
         }
+
+        static string PrefabPath(Transform t) =>
+            t.parent != null && t.parent.gameObject.placeholder ? PrefabPath(t.parent) + "/" + t.name : t.name;
 
         internal static void EnsureChildren(Transform t, int count)
         {
