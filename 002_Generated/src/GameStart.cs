@@ -55,6 +55,8 @@ public class GameStart : MonoSingleton<GameStart>
         ui.Register<MultiDigitOperationUi>(PrefabConsts.MultiDigitOperationPanel);
         ui.Register<TheNumberOfBalancePanelUi>(PrefabConsts.TheNumberOfBalancePanel);
         ui.Register<HorTypewritingUi>(PrefabConsts.HorTypewritingPanel);
+        ui.Register<CalculationMedaitor>(PrefabConsts.CalculationPanel);
+        ui.Register<DuoMiNuoGameMedaitor>(PrefabConsts.DuoMiNuoGamePanel);
     }
 
     /// <summary>
