@@ -1,0 +1,63 @@
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class HallTests
+{
+    [Fact]
+    public void TheHallAsksForTheMicrophoneAndTheGiftButtonSharesTheApplet()
+    {
+        var s = new Session();
+        s.Run("open Hall/HallPanel.prefab", "listen . HallPanel OpenMyPosition");
+        Assert.Equal("android.permission.RECORD_AUDIO", MyHeadPortraitHelper.GetInstance().Requested.Last());
+
+        UnityAndroidCommunicationDemo.Instance.appConfigure.applet_url = "https://applet.example/gift";
+        s.Run("click btnGiftShare");
+        Assert.Equal(("", "https://applet.example/gift", "哆啦AI学", "", 2), ShareSDKComponent.Instance.Shared.Last());
+    }
+
+    [Fact]
+    public void TheExchangePanelIntroducesABookOrAPaperAndItsButtonsBuy()
+    {
+        var s = new Session();
+        s.Run("open Hall/HomePage/ExchangeDetailsPanel.prefab Four", "call . ExchangeDetailsPanel GetComponent<ExchangeDetailsPanel>");
+        string bought = s.Run("call IntroductionPanel IntroductionPanel InitCurrentPanel<SubjectVO> - - {\"name\":\"数学一年级上册\",\"summary\":\"同步练习\"}",
+            "click IntroductionPanel/btnPurchase", "click IntroductionPanel/btnPurchaseVIP");
+        Assert.Equal("数学一年级上册", s.Get<Text>("IntroductionPanel/txtTitle").text);
+        Assert.Equal("同步练习", s.Get<Text>("IntroductionPanel/txtContent").text);
+        Assert.Contains("actionPurchase()", bought);
+        Assert.Contains("actioPurchaseVIP()", bought);
+
+        s.Run("call IntroductionPanel IntroductionPanel InitCurrentPanel<TestPaperListVONew> - - {\"name\":\"期中测试卷\"}");
+        Assert.Equal("期中测试卷", s.Get<Text>("IntroductionPanel/txtTitle").text);
+    }
+
+    [Fact]
+    public void TheSignInWeekHoldsSevenDaysAndADayShowsItsState()
+    {
+        var s = new Session();
+        s.Run("open Hall/HomePage/SingInPanel.prefab", "call . SingInPanel GetComponent<SingInPanel>",
+            "call SingInContent_2/0 SingInDayControl OnSetSingInDay 1", "call SingInContent_2/1 SingInDayControl OnSetSingInDay 0");
+        var days = s.Get<SingInPanel>(".").togDayList;
+        Assert.Equal(7, days.Count);
+        Assert.Same(s.Get<SingInDayControl>("SingInContent_2/0"), days[4]);
+        Assert.False(s.Player.Obj("SuccessHintPanel").activeSelf);
+
+        Assert.Equal("sprites1", s.Get<Image>("SingInContent_2/0/Background").sprite.name);
+        Assert.Equal(Color.white, s.Get<Text>("SingInContent_2/0/Label").color);
+        Assert.Equal("sprites0", s.Get<Image>("SingInContent_2/1/Background").sprite.name);
+        Assert.Equal(UnityAndroidCommunicationDemo.Instance.colorBuld, s.Get<Text>("SingInContent_2/1/Label").color);
+    }
+
+    [Fact]
+    public void ATapOnTheEnlargedPictureClosesIt()
+    {
+        const string Prefab = "Hall/Topic/EnlargedShowPicturePanel.prefab";
+        var s = new Session();
+        s.Run("open " + Prefab, "call . EnlargedShowPicturePanel GetComponent<EnlargedShowPicturePanel>");
+        UnityAndroidCommunicationDemo.Instance.OnBtnBackPush(() => Singleton_My<UIManager>.Instance.CloseWnd(Prefab));
+        s.Run("click .");
+        Assert.Null(Singleton_My<UIManager>.Instance.FindWndByName(Prefab));
+    }
+}
