@@ -39,6 +39,10 @@ public class GameStart : MonoSingleton<GameStart>
     {
         UIManager ui = Singleton_My<UIManager>.Instance;
         ui.Register<HiddenNumberPanelUi>(PrefabConsts.HiddenNumberPanel);
+        ui.Register<PatternPanelUi>(PrefabConsts.PatternPanel);
+        ui.Register<StaffGauge2Medaitor>(PrefabConsts.StaffGauge2Panel);
+        ui.Register<TrainTimePanelUi>(PrefabConsts.TrainTimePanel);
+        ui.Register<WritingEqualityPanelUi>(PrefabConsts.WritingEqualityPanel);
     }
 
     private static Transform CreateCommonConfirm(Transform parent)

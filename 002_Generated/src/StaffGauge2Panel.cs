@@ -480,6 +480,7 @@ public class StaffGauge2Panel : BaseItem
         // level select.
         if (CurrentArriveCount <= 5)
         {
+            _TexGuanKa.text = CurrentArriveCount + "/5";
             EnterNext1();
         }
         else

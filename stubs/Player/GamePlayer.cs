@@ -105,12 +105,19 @@ public class GamePlayer
         _out.WriteLine("opened " + path + " (" + wnd.GetType().Name + ")");
     }
 
-    /// <summary>The object at a path below the window opened last, or below the scene root with a leading '/'.</summary>
+    /// <summary>The object at a path below the window opened last, or below the scene root with a leading '/';
+    /// a part "#k" is the k-th child (for clones that share a name).</summary>
     public GameObject Obj(string path)
     {
         Transform t;
         if (path.StartsWith("/")) t = Engine.Find(path)?.transform;
-        else t = path == "." ? _windowRoot : _windowRoot?.Find(path);
+        else if (path == ".") t = _windowRoot;
+        else
+        {
+            t = _windowRoot;
+            foreach (var part in path.Split('/'))
+                t = t == null ? null : part.StartsWith("#") ? t.GetChild(int.Parse(part.Substring(1))) : t.Find(part);
+        }
         if (t == null) throw new ArgumentException("no object at " + path);
         return t.gameObject;
     }

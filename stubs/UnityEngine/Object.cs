@@ -111,7 +111,7 @@ namespace UnityEngine
         public Component GetComponent(Type type)
         {
             foreach (var c in components) if (type.IsInstanceOfType(c) && !c.destroyed) return c;
-            if (placeholder && typeof(Component).IsAssignableFrom(type) && Concrete(type) is Type t) return AddComponent(t);
+            if (placeholder && typeof(Component).IsAssignableFrom(type) && Concrete(type) is Type t && !Placeholders.Lacks(this, t)) return AddComponent(t);
             return null;
         }
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));

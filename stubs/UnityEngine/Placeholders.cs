@@ -1,11 +1,14 @@
 // Stand-in for prefab content, which is not in the repository: a prefab loads as a blank object whose
 // missing children appear when a path is looked up, whose missing components appear when asked for,
-// and whose Inspector-wired engine-object fields get blank objects. Also Object.Instantiate's cloning.
+// and whose Inspector-wired engine-object fields get blank objects, or the values of the prefab's data
+// file where there is one. Also Object.Instantiate's cloning.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using Newtonsoft.Json.Linq;
 
 namespace UnityEngine
 {
@@ -18,13 +21,71 @@ namespace UnityEngine
         /// <summary>Per "Class.field": how many elements the prefab gives that array or list.</summary>
         public static readonly Dictionary<string, int> ArrayLengths = new Dictionary<string, int>();
 
+        /// <summary>Where the prefabs' data files are: "&lt;prefab path&gt;.json" maps the path of an object below the
+        /// prefab's root ("." for the root), in the prefab's child order, to the components it holds and their
+        /// Inspector values (null for a component the object does not have).</summary>
+        public static string DataFolder = Path.Combine(AppContext.BaseDirectory, "PrefabData");
+        static readonly Dictionary<GameObject, JObject> _data = new Dictionary<GameObject, JObject>();
+
         /// <summary>Loads a prefab path as a blank placeholder object.</summary>
         public static GameObject LoadPrefab(string path)
         {
             var name = System.IO.Path.GetFileNameWithoutExtension(path);
             var go = new GameObject(name, true);
             Place(go.transform);
+            var file = Path.Combine(DataFolder, path + ".json");
+            if (!File.Exists(file)) return go;
+            var objects = new List<GameObject>();
+            foreach (var p in JObject.Parse(File.ReadAllText(file)).Properties())
+            {
+                var o = Find(go.transform, p.Name).gameObject;
+                _data[o] = (JObject)p.Value;
+                objects.Add(o);
+            }
+            // The components are added once every object's values are known, as they refer to each other.
+            foreach (var o in objects)
+                foreach (var k in _data[o].Properties())
+                    if (k.Value.Type != JTokenType.Null) o.GetComponent(ComponentType(k.Name));
             return go;
+        }
+
+        static Type ComponentType(string name) =>
+            AppDomain.CurrentDomain.GetAssemblies()
+                .Where(a => a == typeof(Object).Assembly || a.GetReferencedAssemblies().Any(r => r.Name == typeof(Object).Assembly.GetName().Name))
+                .SelectMany(a => a.GetTypes()).First(t => t.Name == name && typeof(Component).IsAssignableFrom(t));
+
+        /// <summary>Whether the prefab's data file says that the object has no component of this type.</summary>
+        internal static bool Lacks(GameObject go, Type t) => _data.TryGetValue(go, out var d) && d.TryGetValue(t.Name, out var v) && v.Type == JTokenType.Null;
+
+        static Transform Find(Transform root, string path) => path == "." ? root : root.Find(path);
+
+        /// <summary>Sets the fields that the prefab's data file gives a component: an object of the prefab by its
+        /// path, an asset by its name, any other value as written.</summary>
+        static void ApplyData(Component c)
+        {
+            if (!_data.TryGetValue(c.gameObject, out var d) || !(d[c.GetType().Name] is JObject values)) return;
+            var root = c.transform;
+            while (root.parent != null && root.parent.gameObject.placeholder) root = root.parent;
+            foreach (var p in values.Properties())
+            {
+                var f = SerializedFields(c.GetType()).First(k => k.Name == p.Name);
+                f.SetValue(c, Value(p.Value, f.FieldType, root));
+            }
+        }
+
+        static object Value(JToken v, Type t, Transform root)
+        {
+            if (t.IsArray)
+            {
+                var items = (JArray)v;
+                var arr = Array.CreateInstance(t.GetElementType(), items.Count);
+                for (int i = 0; i < items.Count; i++) arr.SetValue(Value(items[i], t.GetElementType(), root), i);
+                return arr;
+            }
+            if (!IsEngineObject(t)) return v.ToObject(t);
+            if (t == typeof(GameObject)) return Find(root, (string)v).gameObject;
+            if (typeof(Component).IsAssignableFrom(t)) return Find(root, (string)v).GetComponent(t);
+            return Resources.Load((string)v, t);
         }
 
         /// <summary>Whether the object stands in for prefab content.</summary>
@@ -67,6 +128,7 @@ namespace UnityEngine
         /// <summary>Fills the Inspector-wired engine-object fields of a component added to a placeholder.</summary>
         internal static void FillFields(Component c)
         {
+            ApplyData(c);
             if (c.GetType().Assembly == typeof(Object).Assembly || _depth > 2) return;
             _depth++;
             try
