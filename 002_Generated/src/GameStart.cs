@@ -57,6 +57,10 @@ public class GameStart : MonoSingleton<GameStart>
         ui.Register<HorTypewritingUi>(PrefabConsts.HorTypewritingPanel);
         ui.Register<CalculationMedaitor>(PrefabConsts.CalculationPanel);
         ui.Register<DuoMiNuoGameMedaitor>(PrefabConsts.DuoMiNuoGamePanel);
+        ui.Register<PatternPanelUi>(PrefabConsts.PatternPanel);
+        ui.Register<StaffGauge2Medaitor>(PrefabConsts.StaffGauge2Panel);
+        ui.Register<TrainTimePanelUi>(PrefabConsts.TrainTimePanel);
+        ui.Register<WritingEqualityPanelUi>(PrefabConsts.WritingEqualityPanel);
     }
 
     /// <summary>
