@@ -155,6 +155,7 @@ public class GamePlayer
             switch (c)
             {
                 case Text x when x.text.Length > 0: parts.Add("\"" + x.text.Replace("\n", "\\n") + "\""); break;
+                case TEXDraw x when x.text.Length > 0: parts.Add("\"" + x.text.Replace("\n", "\\n") + "\""); break;
                 case Toggle x: parts.Add(x.isOn ? "[on]" : "[off]"); break;
                 case Image x when x.sprite != null: parts.Add("<" + x.sprite.name + ">"); break;
                 case InputField x: parts.Add("[input \"" + x.text + "\"]"); break;

@@ -128,6 +128,7 @@ namespace UnityEngine
             {
                 var path = name.TrimStart('/');
                 int i = path.IndexOf('/');
+                if (i < 0) return Roots.Select(r => r.gameObject).FirstOrDefault(g => g.name == path && g.activeInHierarchy);
                 foreach (var r in Roots.Where(r => r.name == path.Substring(0, i) && r.gameObject.activeInHierarchy))
                 {
                     var t = r.Find(path.Substring(i + 1));

@@ -159,7 +159,7 @@ namespace UnityEngine
         public Color32(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
     }
 
-    public static class ColorUtility
+    public class ColorUtility
     {
         public static bool TryParseHtmlString(string s, out Color color)
         {

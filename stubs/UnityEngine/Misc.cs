@@ -74,6 +74,7 @@ namespace UnityEngine
         public static bool GetKey(KeyCode k) => KeysDown.Contains(k);
         public static bool GetKeyUp(KeyCode k) => false;
         public static int touchCount => 0;
+        public static bool mousePresent => true;
         public static bool multiTouchEnabled;
         public static float GetAxis(string name) => 0;
         /// <summary>Presses or releases a mouse button.</summary>
@@ -302,7 +303,7 @@ namespace UnityEngine
     public sealed class RequireComponent : Attribute { public RequireComponent(Type t) { } }
     public sealed class DisallowMultipleComponent : Attribute { }
     public sealed class ExecuteInEditMode : Attribute { }
-    public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menu) { } }
+    public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menu) { } public AddComponentMenu(string menu, int order) { } }
     public sealed class ContextMenu : Attribute { public ContextMenu(string name) { } }
     public sealed class RuntimeInitializeOnLoadMethodAttribute : Attribute { }
 }

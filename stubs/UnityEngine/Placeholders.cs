@@ -1,6 +1,7 @@
 // Stand-in for prefab content, which is not in the repository: a prefab loads as a blank object whose
 // missing children appear when a path is looked up, whose missing components appear when asked for,
-// and whose Inspector-wired engine-object fields get blank objects. Also Object.Instantiate's cloning.
+// and whose Inspector-wired engine-object fields get blank objects (where PrefabFields.txt places
+// them, if it names the field). Also Object.Instantiate's cloning.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -17,6 +18,28 @@ namespace UnityEngine
         public const int DefaultArrayLength = 3;
         /// <summary>Per "Class.field": how many elements the prefab gives that array or list.</summary>
         public static readonly Dictionary<string, int> ArrayLengths = new Dictionary<string, int>();
+        /// <summary>
+        /// Per "Class.field": where the prefab holds the objects wired to that field, as paths below the
+        /// component's object (one per element of an array or list, which gives its length too).
+        /// </summary>
+        public static readonly Dictionary<string, string[]> FieldPaths = ReadFieldPaths();
+
+        /// <summary>
+        /// Reads PrefabFields.txt beside the program, shipped with the main code: one line per field,
+        /// "Class.field" and then the paths of its objects.
+        /// </summary>
+        static Dictionary<string, string[]> ReadFieldPaths()
+        {
+            var paths = new Dictionary<string, string[]>();
+            var file = System.IO.Path.Combine(AppContext.BaseDirectory, "PrefabFields.txt");
+            if (!System.IO.File.Exists(file)) return paths;
+            foreach (var line in System.IO.File.ReadAllLines(file))
+            {
+                var words = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                if (words.Length > 0 && !words[0].StartsWith("#")) paths[words[0]] = words.Skip(1).ToArray();
+            }
+            return paths;
+        }
 
         /// <summary>Loads a prefab path as a blank placeholder object.</summary>
         public static GameObject LoadPrefab(string path)
@@ -77,22 +100,23 @@ namespace UnityEngine
                     object value = f.GetValue(c);
                     if (IsEngineObject(ft))
                     {
-                        if ((Object)value == null) f.SetValue(c, Make(ft, f.Name, c.transform));
+                        if ((Object)value == null) f.SetValue(c, Make(ft, FieldPath(f, -1), c.transform));
                     }
                     else if (ft.IsArray && IsEngineObject(ft.GetElementType()))
                     {
                         if (value == null || ((Array)value).Length == 0)
                         {
                             var arr = Array.CreateInstance(ft.GetElementType(), Length(c, f));
-                            for (int i = 0; i < arr.Length; i++) arr.SetValue(Make(ft.GetElementType(), f.Name + i, c.transform), i);
+                            for (int i = 0; i < arr.Length; i++) arr.SetValue(Make(ft.GetElementType(), FieldPath(f, i), c.transform), i);
                             f.SetValue(c, arr);
                         }
                     }
-                    else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && IsEngineObject(ft.GetGenericArguments()[0]) && value == null)
+                    else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && IsEngineObject(ft.GetGenericArguments()[0])
+                             && (value == null || ((IList)value).Count == 0 && FieldPaths.ContainsKey(f.DeclaringType.Name + "." + f.Name)))
                     {
                         var list = (IList)Activator.CreateInstance(ft);
                         int n = Length(c, f);
-                        for (int i = 0; i < n; i++) list.Add(Make(ft.GetGenericArguments()[0], f.Name + i, c.transform));
+                        for (int i = 0; i < n; i++) list.Add(Make(ft.GetGenericArguments()[0], FieldPath(f, i), c.transform));
                         f.SetValue(c, list);
                     }
                 }
@@ -100,10 +124,20 @@ namespace UnityEngine
             finally { _depth--; }
         }
 
-        static int Length(Component c, FieldInfo f) => ArrayLengths.TryGetValue(f.DeclaringType.Name + "." + f.Name, out var n) ? n : DefaultArrayLength;
+        static int Length(Component c, FieldInfo f) =>
+            ArrayLengths.TryGetValue(f.DeclaringType.Name + "." + f.Name, out var n) ? n
+            : FieldPaths.TryGetValue(f.DeclaringType.Name + "." + f.Name, out var paths) ? paths.Length : DefaultArrayLength;
 
-        static object Make(Type t, string name, Transform parent)
+        /// <summary>The path of the field's object (element i, or -1 for a single field); by default a child named after it.</summary>
+        static string FieldPath(FieldInfo f, int i) =>
+            FieldPaths.TryGetValue(f.DeclaringType.Name + "." + f.Name, out var paths) && Math.Max(i, 0) < paths.Length ? paths[Math.Max(i, 0)]
+            : i < 0 ? f.Name : f.Name + i;
+
+        static object Make(Type t, string path, Transform parent)
         {
+            int slash = path.LastIndexOf('/');
+            if (slash >= 0) parent = parent.Find(path.Substring(0, slash));
+            var name = path.Substring(slash + 1);
             if (t == typeof(GameObject)) return Create(name, parent).gameObject;
             if (typeof(Transform).IsAssignableFrom(t)) return Create(name, parent);
             if (typeof(Component).IsAssignableFrom(t))

@@ -164,6 +164,16 @@ namespace UnityEngine
     }
 
 
+    public static class RectTransformUtility
+    {
+        /// <summary>The screen point (screen = world) in the rectangle's local space.</summary>
+        public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
+        {
+            localPoint = rect.InverseTransformPoint(screenPoint);
+            return true;
+        }
+    }
+
     public class UnityException : Exception
     {
         public UnityException(string message) : base(message) { }

@@ -26,8 +26,10 @@ namespace UnityEngine.UI
         public Material material;
         public RectTransform rectTransform => (RectTransform)transform;
         public Canvas canvas => GetComponentInParent<Canvas>();
+        UnityAction _onDirtyVertices;
         public void SetAllDirty() { }
-        public void SetVerticesDirty() { }
+        public void SetVerticesDirty() => _onDirtyVertices?.Invoke();
+        public void RegisterDirtyVerticesCallback(UnityAction action) => _onDirtyVertices += action;
         public void SetNativeSize() { }
         public void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale) { var c = color; c.a = alpha; color = c; }
         public void CrossFadeColor(Color target, float duration, bool ignoreTimeScale, bool useAlpha) => color = target;
@@ -65,7 +67,17 @@ namespace UnityEngine.UI
     public class Text : MaskableGraphic
     {
         [SerializeField] string m_Text = "";
-        public virtual string text { get => m_Text; set => m_Text = value ?? ""; }
+        public virtual string text
+        {
+            get => m_Text;
+            set
+            {
+                value = value ?? "";
+                if (m_Text == value) return;
+                m_Text = value;
+                SetVerticesDirty();
+            }
+        }
         public int fontSize = 14;
         public Font font;
         public FontStyle fontStyle;

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 突破进度
+/// </summary>
+public class BreakthroughProgress : MonoBehaviour
+{
+}

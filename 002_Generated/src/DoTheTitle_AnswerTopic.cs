@@ -1,0 +1,6 @@
+/// <summary>
+/// 解答题
+/// </summary>
+public class DoTheTitle_AnswerTopic : NewTopicTypeBase
+{
+}
