@@ -8,12 +8,14 @@ using UnityEngine.UI;
 public class BaseItem : MonoBehaviour
 {
     /// <summary>
-    /// Adds a click listener; the button's earlier listeners stay.
+    /// Sets the click listener in place of the button's earlier ones, so a pooled row bound again
+    /// answers only for its new binding.
     /// </summary>
     public void AddButtonClickListener(Button button, Action action)
     {
         if (button != null)
         {
+            button.onClick.RemoveAllListeners();
             button.onClick.AddListener(() => action());
         }
     }

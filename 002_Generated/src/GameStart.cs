@@ -39,6 +39,7 @@ public class GameStart : MonoSingleton<GameStart>
     {
         UIManager ui = Singleton_My<UIManager>.Instance;
         ui.Register<HiddenNumberPanelUi>(PrefabConsts.HiddenNumberPanel);
+        ui.Register<MyCollectorUi>(PrefabConsts.MyCollectorPanel);
     }
 
     private static Transform CreateCommonConfirm(Transform parent)
@@ -79,6 +80,14 @@ public class GameStart : MonoSingleton<GameStart>
         Bind(box.Find("ButCancel").GetComponent<Button>(), box, cancelAction);
         box.gameObject.SetActive(true);
         box.SetAsLastSibling();
+    }
+
+    /// <summary>
+    /// Logs out: the stored login (the token) is cleared.
+    /// </summary>
+    public void OnCancellationLogin(int type = 0)
+    {
+        PlayerPrefs.DeleteKey("token");
     }
 
     private static void Bind(Button button, Transform box, UnityAction action)

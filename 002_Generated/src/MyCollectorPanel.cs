@@ -861,6 +861,7 @@ public class MyCollectorPanel : BaseItem
                 switch (wWWBackInfo.code)
                 {
                     case 0:
+                        GetFolder(nowType, nowSubject_id);
                         GameStart.OpenCommonConfirm("", "删除文件夹成功");
                         break;
                     default:

@@ -102,7 +102,9 @@ public static class Program
                 ReadUrlEncoded(body, fields);
         }
 
-        string reply = routes.Answer(path, fields);
+        string contentType;
+        byte[] file = Files.Get(path, out contentType);
+        string reply = file != null ? file.Length + " bytes" : routes.Answer(path, fields);
         int status = 200;
         if (reply == null)
         {
@@ -112,9 +114,9 @@ public static class Program
         if (log)
             Console.Error.WriteLine(request.HttpMethod + " " + path + " " + string.Join("&", fields) + " -> " + status + " " + reply);
 
-        byte[] bytes = Encoding.UTF8.GetBytes(reply);
+        byte[] bytes = file ?? Encoding.UTF8.GetBytes(reply);
         context.Response.StatusCode = status;
-        context.Response.ContentType = "application/json; charset=utf-8";
+        context.Response.ContentType = contentType ?? "application/json; charset=utf-8";
         context.Response.ContentLength64 = bytes.Length;
         context.Response.OutputStream.Write(bytes, 0, bytes.Length);
         context.Response.Close();

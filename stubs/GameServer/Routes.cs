@@ -14,6 +14,7 @@ public class Routes
     static readonly string[] _gradeNames = { "一年级", "二年级", "三年级", "四年级", "五年级", "六年级", "七年级", "八年级", "九年级" };
 
     int _refreshCount;
+    readonly HashSet<string> _issued = new HashSet<string>();
     readonly Favorites _favorites = new Favorites();
 
     public static string Reply(int code, string message, object data)
@@ -40,15 +41,23 @@ public class Routes
     /// </summary>
     public string Answer(string path, Dictionary<string, string> fields)
     {
-        if (path.StartsWith("/api/", StringComparison.Ordinal))
+        bool api = path.StartsWith("/api/", StringComparison.Ordinal);
+        if (api)
             path = path.Substring(4);
         if (path.Length > 1 && path.EndsWith("/", StringComparison.Ordinal))
             path = path.TrimEnd('/');
+        if (api && path != "/user/refresh")
+        {
+            string refused = CheckToken(fields);
+            if (refused != null)
+                return refused;
+        }
 
         switch (path)
         {
             case "/user/refresh":
                 _refreshCount++;
+                _issued.Add("token-" + _refreshCount);
                 return Ok(new { token = "token-" + _refreshCount });
             case "/version":
                 string version;
@@ -77,6 +86,21 @@ public class Routes
         if (path.StartsWith("/favorites/", StringComparison.Ordinal))
             return _favorites.Answer(path.Substring("/favorites/".Length), fields);
         return null;
+    }
+
+    /// <summary>
+    /// The game's login is not among the calls made here, so a request without a token is answered.
+    /// The token last handed out by /user/refresh is valid; one handed out before it has expired
+    /// (-101, the game refreshes it); a token never handed out belongs to no login (-100).
+    /// </summary>
+    string CheckToken(Dictionary<string, string> fields)
+    {
+        string token;
+        if (!fields.TryGetValue("token", out token) || token == "" || token == "token-" + _refreshCount)
+            return null;
+        if (_issued.Contains(token))
+            return Reply(-101, "token已过期", null);
+        return Reply(-100, "登录已过期", null);
     }
 
     /// <summary>Seven days, oldest first, one entry per day.</summary>

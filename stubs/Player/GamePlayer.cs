@@ -105,14 +105,28 @@ public class GamePlayer
         _out.WriteLine("opened " + path + " (" + wnd.GetType().Name + ")");
     }
 
-    /// <summary>The object at a path below the window opened last, or below the scene root with a leading '/'.</summary>
+    /// <summary>
+    /// The object at a path below the window opened last, or below the scene root with a leading '/'.
+    /// A part "name#n" is the n-th child of that name (clones of a row share one name).
+    /// </summary>
     public GameObject Obj(string path)
     {
         Transform t;
         if (path.StartsWith("/")) t = Engine.Find(path)?.transform;
-        else t = path == "." ? _windowRoot : _windowRoot?.Find(path);
+        else t = path == "." ? _windowRoot : Walk(_windowRoot, path);
         if (t == null) throw new ArgumentException("no object at " + path);
         return t.gameObject;
+    }
+
+    static Transform Walk(Transform t, string path)
+    {
+        foreach (var part in path.Split('/'))
+        {
+            int mark = part.LastIndexOf('#');
+            if (t == null || part.Length == 0) continue;
+            t = mark > 0 ? t.Cast<Transform>().Where(c => c.name == part.Substring(0, mark)).ElementAtOrDefault(int.Parse(part.Substring(mark + 1)) - 1) : t.Find(part);
+        }
+        return t;
     }
 
     void Drag(string from, string to)
@@ -228,6 +242,8 @@ public class GamePlayer
     object Convert(string json, Type type, string name)
     {
         if (typeof(Delegate).IsAssignableFrom(type)) return Printer(type, name);
+        // An engine object is given by its object path.
+        if (typeof(UnityEngine.Object).IsAssignableFrom(type)) { var o = Obj(JsonConvert.DeserializeObject<string>(json)); return type == typeof(GameObject) ? o : o.GetComponent(type); }
         return JsonConvert.DeserializeObject(json, type);
     }
 

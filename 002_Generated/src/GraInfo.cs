@@ -1,0 +1,11 @@
+using System;
+
+/// <summary>
+/// A grade.
+/// </summary>
+[Serializable]
+public class GraInfo
+{
+    public int grade_id;
+    public string name;
+}
