@@ -108,21 +108,30 @@ public class GamePlayer
         _out.WriteLine("opened " + path + " (" + wnd.GetType().Name + ")");
     }
 
-    /// <summary>The object at a path below the window opened last, or below the scene root with a leading '/';
-    /// a part "#k" is the k-th child (for clones that share a name).</summary>
+    /// <summary>
+    /// The object at a path below the window opened last, or below the scene root with a leading '/'.
+    /// A part "#k" is the k-th child (from 0), a part "name#n" the n-th child of that name (from 1):
+    /// clones share one name.
+    /// </summary>
     public GameObject Obj(string path)
     {
         Transform t;
         if (path.StartsWith("/")) t = Engine.Find(path)?.transform;
-        else if (path == ".") t = _windowRoot;
-        else
-        {
-            t = _windowRoot;
-            foreach (var part in path.Split('/'))
-                t = t == null ? null : part.StartsWith("#") ? t.GetChild(int.Parse(part.Substring(1))) : t.Find(part);
-        }
+        else t = path == "." ? _windowRoot : Walk(_windowRoot, path);
         if (t == null) throw new ArgumentException("no object at " + path);
         return t.gameObject;
+    }
+
+    static Transform Walk(Transform t, string path)
+    {
+        foreach (var part in path.Split('/'))
+        {
+            int mark = part.LastIndexOf('#');
+            if (t == null || part.Length == 0) continue;
+            t = mark == 0 ? t.GetChild(int.Parse(part.Substring(1)))
+                : mark > 0 ? t.Cast<Transform>().Where(c => c.name == part.Substring(0, mark)).ElementAtOrDefault(int.Parse(part.Substring(mark + 1)) - 1) : t.Find(part);
+        }
+        return t;
     }
 
     void Drag(string from, string to)
@@ -294,8 +303,12 @@ public class GamePlayer
     object Convert(string json, Type type, string name)
     {
         if (typeof(Delegate).IsAssignableFrom(type)) return Printer(type, name);
+        // An engine object is given by its object path.
         if (typeof(UnityEngine.Object).IsAssignableFrom(type) && json != "null")
-            return type == typeof(GameObject) ? Obj(json) : Obj(json).GetComponent(type) ?? throw new ArgumentException("no " + type.Name + " on " + json);
+        {
+            var o = Obj(json.StartsWith("\"") ? JsonConvert.DeserializeObject<string>(json) : json);
+            return type == typeof(GameObject) ? o : o.GetComponent(type) ?? throw new ArgumentException("no " + type.Name + " on " + json);
+        }
         return JsonConvert.DeserializeObject(json, type);
     }
 

@@ -17,5 +17,9 @@ namespace UnityEngine
         {
             AddField(fieldName, i.ToString());
         }
+
+        /// <summary>The form as an urlencoded request body.</summary>
+        internal byte[] Body => System.Text.Encoding.UTF8.GetBytes(string.Join("&", Fields.ConvertAll(f =>
+            System.Net.WebUtility.UrlEncode(f.Key) + "=" + System.Net.WebUtility.UrlEncode(f.Value ?? ""))));
     }
 }
