@@ -70,6 +70,11 @@ public class GameStart : MonoSingleton<GameStart>
         ui.Register<HorTypewritingUi>(PrefabConsts.HorTypewritingPanel);
         ui.Register<CalculationMedaitor>(PrefabConsts.CalculationPanel);
         ui.Register<DuoMiNuoGameMedaitor>(PrefabConsts.DuoMiNuoGamePanel);
+        ui.Register<PatternPanelUi>(PrefabConsts.PatternPanel);
+        ui.Register<StaffGauge2Medaitor>(PrefabConsts.StaffGauge2Panel);
+        ui.Register<TrainTimePanelUi>(PrefabConsts.TrainTimePanel);
+        ui.Register<WritingEqualityPanelUi>(PrefabConsts.WritingEqualityPanel);
+        ui.Register<MyCollectorUi>(PrefabConsts.MyCollectorPanel);
     }
 
     /// <summary>
@@ -131,6 +136,14 @@ public class GameStart : MonoSingleton<GameStart>
         Bind(box.Find("ButCancel").GetComponent<Button>(), box, cancelAction);
         box.gameObject.SetActive(true);
         box.SetAsLastSibling();
+    }
+
+    /// <summary>
+    /// Logs out: the stored login (the token) is cleared.
+    /// </summary>
+    public void OnCancellationLogin(int type = 0)
+    {
+        PlayerPrefs.DeleteKey("token");
     }
 
     private static void Bind(Button button, Transform box, UnityAction action)

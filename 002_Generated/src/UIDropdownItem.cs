@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// 下拉选择（年级）
+/// A drop-down list of the prefab (the grade picker of the profile page).
 /// </summary>
 public class UIDropdownItem : MonoBehaviour
 {

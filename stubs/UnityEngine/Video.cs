@@ -6,6 +6,8 @@ namespace UnityEngine.Video
         /// <summary>Playback position in seconds; setting it seeks.</summary>
         public double time;
         public VideoClip clip;
+        public bool isPlaying { get; private set; }
+        public void Play() => isPlaying = true;
     }
 
     public class VideoClip : Object
