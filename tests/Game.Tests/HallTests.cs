@@ -18,6 +18,21 @@ public class HallTests
     }
 
     [Fact]
+    public void TheHomePageSharesTheAppAndItsVipButtonOpensTheExchangeOnTop()
+    {
+        const string Exchange = "Hall/HomePage/ExchangeDetailsPanel.prefab";
+        var s = new Session();
+        UnityAndroidCommunicationDemo.Instance.appConfigure.share = "https://app.example/download";
+        s.Run("open Hall/HomePage/HomePagePanel.prefab", "call . HomePagePanel GetComponent<HomePagePanel>", "click btnShaderApp");
+        Assert.Equal(("", "https://app.example/download", "哆啦AI学", "下载APP地址", 2), ShareSDKComponent.Instance.Shared.Last());
+
+        s.Run("click btnVip");
+        var root = Singleton_My<UIManager>.Instance.FindWndByName(Exchange).GameObject.transform;
+        Assert.True(root.gameObject.activeInHierarchy);
+        Assert.Equal(root.parent.childCount - 1, root.GetSiblingIndex());
+    }
+
+    [Fact]
     public void TheExchangePanelIntroducesABookOrAPaperAndItsButtonsBuy()
     {
         var s = new Session();
