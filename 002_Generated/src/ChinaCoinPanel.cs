@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -106,6 +107,32 @@ public class ChinaCoinPanel : BaseItem
     public List<FinishButtonImg> finishButtonImg;
     public List<CashBox> cashBox;
 
+    /// <summary>
+    /// 读取预制体上配置的三张表（硬币、完成按钮图片、钱盒图片），每行：表名,名称,精灵名
+    /// </summary>
+    private void LoadTables()
+    {
+        coins = new List<Coin>();
+        finishButtonImg = new List<FinishButtonImg>();
+        cashBox = new List<CashBox>();
+        foreach (string line in File.ReadAllLines(Path.Combine(Application.streamingAssetsPath, "ChinaCoinPanel.csv")))
+        {
+            string[] cells = line.Split(',');
+            if (cells[0] == "coins")
+            {
+                coins.Add(new Coin { name = cells[1], spr = Resources.Load<Sprite>(cells[2]) });
+            }
+            else if (cells[0] == "finishButtonImg")
+            {
+                finishButtonImg.Add(new FinishButtonImg { name = cells[1], spr = Resources.Load<Sprite>(cells[2]) });
+            }
+            else if (cells[0] == "cashBox")
+            {
+                cashBox.Add(new CashBox { name = cells[1], spr = Resources.Load<Sprite>(cells[2]) });
+            }
+        }
+    }
+
     //玩本游戏关卡类型分为三种
     /*1.简单化选币游戏，要求：①等价复制几种已学过的面值的人民币；②选几个面值几的硬币。
      *2.简单化点钞游戏，要求：①分别对应相应面值的人民的整百数的点数；②相应面值的几百；
@@ -120,6 +147,7 @@ public class ChinaCoinPanel : BaseItem
 
     void Awake()
     {
+        LoadTables();
         _SelectiveClearanceController = transform.Find("SelectiveClearanceController");
         _TexGuanKaType = _SelectiveClearanceController.Find("TexGuanKaType").GetComponent<Text>();
         _GuankaGroup = _SelectiveClearanceController.Find("GuankaGroup").GetComponent<ToggleGroup>();
@@ -711,9 +739,8 @@ public class ChinaCoinPanel : BaseItem
         // exists. Coins valued 0.10 and 0.50 give "0.60".
         for (int i = 0; i < 2; i++)
         {
-            // double.Parse takes the sprite name itself here, so in these levels every coin sprite
-            // name must be numeric text. CoinNameToDouble also accepts the four named sprites.
-            double temp = double.Parse(list_CreateCoin[i].GetComponent<Image>().sprite.name);
+            // CoinNameToDouble turns the coin's sprite name into its value.
+            double temp = CoinNameToDouble(i);
             temp_Value = temp_Value + temp;
         }
         obj_ItemRedCashBox1.transform.GetChild(1).GetComponent<Text>().text = string.Format("{0:0.00}", temp_Value);
@@ -737,7 +764,7 @@ public class ChinaCoinPanel : BaseItem
         // Three of the five coins make up the target.
         for (int i = 0; i < 3; i++)
         {
-            double temp = double.Parse(list_CreateCoin[i].GetComponent<Image>().sprite.name);
+            double temp = CoinNameToDouble(i);
             temp_Value = temp_Value + temp;
         }
         obj_ItemRedCashBox1.transform.GetChild(1).GetComponent<Text>().text = string.Format("{0:0.00}", temp_Value);
@@ -760,7 +787,7 @@ public class ChinaCoinPanel : BaseItem
         // Four of the six coins make up the target.
         for (int i = 0; i < 4; i++)
         {
-            double temp = double.Parse(list_CreateCoin[i].GetComponent<Image>().sprite.name);
+            double temp = CoinNameToDouble(i);
             temp_Value = temp_Value + temp;
         }
         obj_ItemRedCashBox1.transform.GetChild(1).GetComponent<Text>().text = string.Format("{0:0.00}", temp_Value);
@@ -1026,15 +1053,15 @@ public class ChinaCoinPanel : BaseItem
 
                 if (type == 1)
                 {
-                    // A type 1 coin counts only when the box's sprite name equals coinValue. The
+                    // A type 1 coin counts only when the box's sprite is the coin's sprite. The
                     // coin is then hidden and PutInThisCoin advances the count.
-                    if (hit.collider.name == obj_ItemCashBox.name && hit.transform.GetChild(0).GetComponent<Image>().sprite.name == coinValue)
+                    if (hit.collider.name == obj_ItemCashBox.name && hit.transform.GetChild(0).GetComponent<Image>().sprite.name == item.GetComponent<Image>().sprite.name)
                     {
                         item.gameObject.SetActive(false);
                         StartCoroutine(PutInThisCoin(hit.transform.gameObject, coinValue));
 
                     }
-                    else if (hit.collider.name == obj_ItemCashBox.name && hit.transform.GetChild(0).GetComponent<Image>().sprite.name != coinValue)
+                    else if (hit.collider.name == obj_ItemCashBox.name && hit.transform.GetChild(0).GetComponent<Image>().sprite.name != item.GetComponent<Image>().sprite.name)
                     {
 
                         lastPos = temp_Pos;

@@ -321,6 +321,7 @@ public class FruitStandPanel : BaseItem
         CurrentArriveCount += 1;
         if (CurrentArriveCount <= 5)
         {
+            _TexGuanKa.text = CurrentArriveCount + "/5";
             EnterNext1();
         }
         else

@@ -39,6 +39,10 @@ public class GameStart : MonoSingleton<GameStart>
     {
         UIManager ui = Singleton_My<UIManager>.Instance;
         ui.Register<HiddenNumberPanelUi>(PrefabConsts.HiddenNumberPanel);
+        ui.Register<ChinaCoinPanelUi>(PrefabConsts.ChinaCoinPanel);
+        ui.Register<FishTankPanelUi>(PrefabConsts.FishTankPanel);
+        ui.Register<FruitStandMedaitor>(PrefabConsts.FruitStandPanel);
+        ui.Register<GroceryStorePanelUi>(PrefabConsts.GroceryStorePanel);
     }
 
     private static Transform CreateCommonConfirm(Transform parent)

@@ -182,4 +182,8 @@ namespace DG.Tweening
     }
 }
 
-namespace DG.Tweening.Core { }
+namespace DG.Tweening.Core
+{
+    // A namespace with no type in it is not visible to another assembly.
+    internal static class NamespaceMarker { }
+}

@@ -26,6 +26,7 @@ public class GamePlayer
         Engine.Reset();
         DG.Tweening.DOTween.Clear();
         _logsSeen = UnityEngine.Debug.Logs.Count;
+        Prefabs.Register();
         new GameObject("GameStart").AddComponent<GameStart>();
         Engine.Step();
         ReportLogs();
@@ -45,7 +46,7 @@ public class GamePlayer
                 case "click": Pointer.Click(Obj(words[1])); _out.WriteLine("clicked " + words[1]); break;
                 case "toggle": Toggle(words[1]); break;
                 case "type": Obj(words[1]).GetComponent<InputField>().Type(words.Count > 2 ? words[2] : ""); _out.WriteLine("typed into " + words[1]); break;
-                case "drag": Drag(words[1], words[2]); break;
+                case "drag": Drag(words[1], words[2], words.Skip(3).Select(w => float.Parse(w, System.Globalization.CultureInfo.InvariantCulture)).ToArray()); break;
                 case "wait": Engine.Advance(float.Parse(words[1], System.Globalization.CultureInfo.InvariantCulture)); _out.WriteLine("waited " + words[1] + " s"); break;
                 case "show": Show(words.Count == 1 ? _windowRoot?.gameObject : words[1] == "/" ? null : Obj(words[1])); break;
                 case "back": Back(); break;
@@ -110,19 +111,34 @@ public class GamePlayer
     {
         Transform t;
         if (path.StartsWith("/")) t = Engine.Find(path)?.transform;
-        else t = path == "." ? _windowRoot : _windowRoot?.Find(path);
+        else t = path == "." ? _windowRoot : Find(_windowRoot, path);
         if (t == null) throw new ArgumentException("no object at " + path);
         return t.gameObject;
     }
 
-    void Drag(string from, string to)
+    /// <summary>Transform.Find, where a part "name[i]" picks the i-th child of that name (clones share one).</summary>
+    static Transform Find(Transform t, string path)
+    {
+        foreach (var part in path.Split('/'))
+        {
+            var m = System.Text.RegularExpressions.Regex.Match(part, @"^(.+)\[(\d+)\]$");
+            if (t == null) return null;
+            t = m.Success ? t.Cast<Transform>().Where(c => c.name == m.Groups[1].Value).ElementAtOrDefault(int.Parse(m.Groups[2].Value)) : t.Find(part);
+        }
+        return t;
+    }
+
+    /// <summary>Drags the object onto the target's centre, or dx, dy away from it.</summary>
+    void Drag(string from, string to, float[] offset)
     {
         var source = Obj(from);
         var target = Obj(to);
         // A drop target of the prefab holds the 2D collider that the drop is tested against.
         if (Placeholders.IsPlaceholder(target) && target.GetComponents<Collider2D>().Length == 0) target.AddComponent<BoxCollider2D>();
-        Pointer.Drag(source, target.transform.position);
-        _out.WriteLine("dragged " + from + " onto " + to);
+        var point = (Vector2)target.transform.position;
+        if (offset.Length == 2) point += new Vector2(offset[0], offset[1]);
+        Pointer.Drag(source, point);
+        _out.WriteLine("dragged " + from + " onto " + to + (offset.Length == 2 ? " at " + offset[0] + "," + offset[1] : ""));
     }
 
     void Toggle(string path)

@@ -32,6 +32,7 @@ namespace UnityEngine
             Roots.Clear(); _coroutines.Clear(); _scheduled.Clear(); _toDestroy.Clear();
             OnFrame = null;
             Time.Reset();
+            Placeholders.Reset();
         }
 
         /// <summary>Advances one frame.</summary>

@@ -174,8 +174,8 @@ namespace UnityEngine
             foreach (var a in colliders)
                 foreach (var b in colliders)
                     if (a != b && Overlap((RectTransform)a.transform, (RectTransform)b.transform)) now.Add((a, b));
-            foreach (var p in now.Where(p => !Touching.Contains(p)).ToList()) Engine.Call(p.Item1, "OnTriggerEnter2D", p.Item2);
-            foreach (var p in Touching.Where(p => !now.Contains(p)).ToList()) if (p.Item1 && p.Item2) Engine.Call(p.Item1, "OnTriggerExit2D", p.Item2);
+            foreach (var p in now.Where(p => !Touching.Contains(p)).ToList()) p.Item1.SendMessage("OnTriggerEnter2D", p.Item2);
+            foreach (var p in Touching.Where(p => !now.Contains(p)).ToList()) if (p.Item1 && p.Item2) p.Item1.SendMessage("OnTriggerExit2D", p.Item2);
             Touching.Clear();
             Touching.UnionWith(now);
         }
@@ -251,7 +251,7 @@ namespace UnityEngine
         public static bool isEditor => false;
         public static bool isMobilePlatform => platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer;
         public static string persistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "game-data");
-        public static string streamingAssetsPath = "StreamingAssets";
+        public static string streamingAssetsPath = System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
         public static string dataPath = ".";
         public static string version = "1.0.0";
         public static string identifier = "game";

@@ -13,10 +13,29 @@ namespace UnityEngine
     {
         static int _count;
         static int _depth;
+        static int _rooms;
         /// <summary>Elements given to an Inspector-wired array or list that the prefab would fill.</summary>
         public const int DefaultArrayLength = 3;
         /// <summary>Per "Class.field": how many elements the prefab gives that array or list.</summary>
         public static readonly Dictionary<string, int> ArrayLengths = new Dictionary<string, int>();
+        /// <summary>Per "Class.field": the components the prefab puts on that wired object.</summary>
+        public static readonly Dictionary<string, Type[]> Components = new Dictionary<string, Type[]>();
+        /// <summary>Per object path (its end suffices): how many children the prefab gives it (asking childCount makes them).</summary>
+        public static readonly Dictionary<string, int> ChildCounts = new Dictionary<string, int>();
+        /// <summary>Per object path (its end suffices): its size in the prefab, where it is not the default.</summary>
+        public static readonly Dictionary<string, Vector2> Sizes = new Dictionary<string, Vector2>();
+        /// <summary>Per object path (its end suffices): the text its Text holds in the prefab.</summary>
+        public static readonly Dictionary<string, string> Texts = new Dictionary<string, string>();
+
+        /// <summary>The value for the object whose path below the prefab root ends with the key.</summary>
+        static bool Lookup<T>(Dictionary<string, T> values, Transform t, out T value)
+        {
+            var path = t.name;
+            for (var p = t.parent; p != null && p.gameObject.placeholder; p = p.parent) path = p.name + "/" + path;
+            var key = values.Keys.FirstOrDefault(k => path == k || path.EndsWith("/" + k));
+            value = key == null ? default : values[key];
+            return key != null;
+        }
 
         /// <summary>Loads a prefab path as a blank placeholder object.</summary>
         public static GameObject LoadPrefab(string path)
@@ -27,6 +46,9 @@ namespace UnityEngine
             return go;
         }
 
+        /// <summary>A new scene numbers its placeholders from the start again.</summary>
+        internal static void Reset() => _count = _rooms = 0;
+
         /// <summary>Whether the object stands in for prefab content.</summary>
         public static bool IsPlaceholder(GameObject go) => go.placeholder;
 
@@ -35,6 +57,12 @@ namespace UnityEngine
             var go = new GameObject(name, true);
             go.transform.SetParent(parent, false);
             Place(go.transform);
+            if (Lookup(Sizes, go.transform, out var size))
+            {
+                // A bigger object gets room of its own, below the others.
+                ((RectTransform)go.transform).sizeDelta = size;
+                go.transform.position = new Vector3(++_rooms * 1000f, -1000f, 0);
+            }
             return go.transform;
         }
 
@@ -50,7 +78,10 @@ namespace UnityEngine
             while (t.children.Count(c => !c.destroyed) < count) Create(t.children.Count.ToString(), t);
         }
 
-        internal static void Touch(Transform t) { }
+        internal static void Touch(Transform t)
+        {
+            if (t.gameObject.placeholder && Lookup(ChildCounts, t, out var n)) EnsureChildren(t, n);
+        }
 
         static bool Serialized(FieldInfo f) =>
             !f.IsStatic && !f.IsInitOnly && !f.IsNotSerialized && (f.IsPublic || f.IsDefined(typeof(SerializeField), true));
@@ -67,6 +98,7 @@ namespace UnityEngine
         /// <summary>Fills the Inspector-wired engine-object fields of a component added to a placeholder.</summary>
         internal static void FillFields(Component c)
         {
+            if (c is UI.Text text && Lookup(Texts, c.transform, out var s)) text.text = s;
             if (c.GetType().Assembly == typeof(Object).Assembly || _depth > 2) return;
             _depth++;
             try
@@ -77,7 +109,7 @@ namespace UnityEngine
                     object value = f.GetValue(c);
                     if (IsEngineObject(ft))
                     {
-                        if ((Object)value == null) f.SetValue(c, Make(ft, f.Name, c.transform));
+                        if ((Object)value == null) f.SetValue(c, AddComponents(Make(ft, f.Name, c.transform), f));
                     }
                     else if (ft.IsArray && IsEngineObject(ft.GetElementType()))
                     {
@@ -102,8 +134,20 @@ namespace UnityEngine
 
         static int Length(Component c, FieldInfo f) => ArrayLengths.TryGetValue(f.DeclaringType.Name + "." + f.Name, out var n) ? n : DefaultArrayLength;
 
+        static object AddComponents(object made, FieldInfo f)
+        {
+            var go = made as GameObject ?? (made as Component)?.gameObject;
+            if (go != null && Components.TryGetValue(f.DeclaringType.Name + "." + f.Name, out var types))
+                foreach (var type in types) go.AddComponent(type);
+            return made;
+        }
+
         static object Make(Type t, string name, Transform parent)
         {
+            // A reference to one of the program's components above it in the prefab (its panel) is wired to that one.
+            if (typeof(Component).IsAssignableFrom(t) && t.Assembly != typeof(Object).Assembly)
+                for (var p = parent; p != null; p = p.parent)
+                    if (p.gameObject.components.FirstOrDefault(k => t.IsInstanceOfType(k) && !k.destroyed) is Component above) return above;
             if (t == typeof(GameObject)) return Create(name, parent).gameObject;
             if (typeof(Transform).IsAssignableFrom(t)) return Create(name, parent);
             if (typeof(Component).IsAssignableFrom(t))
