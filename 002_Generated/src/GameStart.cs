@@ -75,6 +75,10 @@ public class GameStart : MonoSingleton<GameStart>
         ui.Register<TrainTimePanelUi>(PrefabConsts.TrainTimePanel);
         ui.Register<WritingEqualityPanelUi>(PrefabConsts.WritingEqualityPanel);
         ui.Register<MyCollectorUi>(PrefabConsts.MyCollectorPanel);
+        ui.Register<ChinaCoinPanelUi>(PrefabConsts.ChinaCoinPanel);
+        ui.Register<FishTankPanelUi>(PrefabConsts.FishTankPanel);
+        ui.Register<FruitStandMedaitor>(PrefabConsts.FruitStandPanel);
+        ui.Register<GroceryStorePanelUi>(PrefabConsts.GroceryStorePanel);
     }
 
     /// <summary>

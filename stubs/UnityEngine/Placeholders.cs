@@ -17,19 +17,37 @@ namespace UnityEngine
     {
         static int _count;
         static int _depth;
+        static int _rooms;
         /// <summary>Elements given to an Inspector-wired array or list that the prefab would fill.</summary>
         public const int DefaultArrayLength = 3;
         /// <summary>Per "Class.field": how many elements the prefab gives that array or list (a list the code
         /// creates empty gets them only when it is named here).</summary>
         public static readonly Dictionary<string, int> ArrayLengths = new Dictionary<string, int>();
-        /// <summary>Per object path from the prefab's root: how many children the prefab gives it, where the code
-        /// counts or indexes them before it asks for one by name. They are there as soon as the object is.</summary>
-        public static readonly Dictionary<string, int> ChildCounts = new Dictionary<string, int>();
         /// <summary>
         /// Per "Class.field": where the prefab holds the objects wired to that field, as paths below the
         /// component's object (one per element of an array or list, which gives its length too).
         /// </summary>
         public static readonly Dictionary<string, string[]> FieldPaths = ReadFieldPaths();
+        /// <summary>Per "Class.field": the components the prefab puts on that wired object.</summary>
+        public static readonly Dictionary<string, Type[]> Components = new Dictionary<string, Type[]>();
+        /// <summary>Per object path from the prefab's root (its end suffices): how many children the prefab gives
+        /// it, where the code counts or indexes them before it asks for one by name. They are there as soon as the
+        /// object is.</summary>
+        public static readonly Dictionary<string, int> ChildCounts = new Dictionary<string, int>();
+        /// <summary>Per object path (its end suffices): its size in the prefab, where it is not the default.</summary>
+        public static readonly Dictionary<string, Vector2> Sizes = new Dictionary<string, Vector2>();
+        /// <summary>Per object path (its end suffices): the text its Text holds in the prefab.</summary>
+        public static readonly Dictionary<string, string> Texts = new Dictionary<string, string>();
+
+        /// <summary>The value for the object whose path below the prefab root ends with the key.</summary>
+        static bool Lookup<T>(Dictionary<string, T> values, Transform t, out T value)
+        {
+            var path = t.name;
+            for (var p = t.parent; p != null && p.gameObject.placeholder; p = p.parent) path = p.name + "/" + path;
+            var key = values.Keys.FirstOrDefault(k => path == k || path.EndsWith("/" + k));
+            value = key == null ? default : values[key];
+            return key != null;
+        }
 
         /// <summary>
         /// Reads PrefabFields.txt beside the program, shipped with the main code: one line per field,
@@ -132,6 +150,8 @@ namespace UnityEngine
                 else if (w[0] == "text") go.transform.Find(w[1]).gameObject.GetComponent<UI.Text>().text = w[2];
             }
         }
+        /// <summary>A new scene numbers its placeholders from the start again.</summary>
+        internal static void Reset() => _count = _rooms = 0;
 
         /// <summary>Whether the object stands in for prefab content.</summary>
         public static bool IsPlaceholder(GameObject go) => go.placeholder;
@@ -141,7 +161,13 @@ namespace UnityEngine
             var go = new GameObject(name, true);
             go.transform.SetParent(parent, false);
             Place(go.transform);
-            if (ChildCounts.TryGetValue(PrefabPath(go.transform), out var n)) EnsureChildren(go.transform, n);
+            if (Lookup(ChildCounts, go.transform, out var n)) EnsureChildren(go.transform, n);
+            if (Lookup(Sizes, go.transform, out var size))
+            {
+                // A bigger object gets room of its own, below the others.
+                ((RectTransform)go.transform).sizeDelta = size;
+                go.transform.position = new Vector3(++_rooms * 1000f, -1000f, 0);
+            }
             return go.transform;
         }
 
@@ -176,6 +202,7 @@ namespace UnityEngine
         internal static void FillFields(Component c)
         {
             ApplyData(c);
+            if (c is UI.Text text && Lookup(Texts, c.transform, out var s)) text.text = s;
             if (c.GetType().Assembly == typeof(Object).Assembly || _depth > 2) return;
             _depth++;
             try
@@ -186,7 +213,7 @@ namespace UnityEngine
                     object value = f.GetValue(c);
                     if (IsEngineObject(ft))
                     {
-                        if ((Object)value == null) f.SetValue(c, Make(ft, FieldPath(f, -1), c.transform));
+                        if ((Object)value == null) f.SetValue(c, AddComponents(Make(ft, FieldPath(f, -1), c.transform), f));
                     }
                     else if (ft.IsArray && IsEngineObject(ft.GetElementType()))
                     {
@@ -214,6 +241,14 @@ namespace UnityEngine
             ArrayLengths.TryGetValue(f.DeclaringType.Name + "." + f.Name, out var n) ? n
             : FieldPaths.TryGetValue(f.DeclaringType.Name + "." + f.Name, out var paths) ? paths.Length : DefaultArrayLength;
 
+        static object AddComponents(object made, FieldInfo f)
+        {
+            var go = made as GameObject ?? (made as Component)?.gameObject;
+            if (go != null && Components.TryGetValue(f.DeclaringType.Name + "." + f.Name, out var types))
+                foreach (var type in types) go.AddComponent(type);
+            return made;
+        }
+
         /// <summary>The child of that name the prefab already shows, else a new one: a field and a path name the same object.</summary>
         static Transform Child(string name, Transform parent) =>
             parent.children.FirstOrDefault(c => c.name == name && !c.destroyed) ?? Create(name, parent);
@@ -225,6 +260,10 @@ namespace UnityEngine
 
         static object Make(Type t, string path, Transform parent)
         {
+            // A reference to one of the program's components above it in the prefab (its panel) is wired to that one.
+            if (typeof(Component).IsAssignableFrom(t) && t.Assembly != typeof(Object).Assembly)
+                for (var p = parent; p != null; p = p.parent)
+                    if (p.gameObject.components.FirstOrDefault(k => t.IsInstanceOfType(k) && !k.destroyed) is Component above) return above;
             int slash = path.LastIndexOf('/');
             if (slash >= 0) parent = parent.Find(path.Substring(0, slash));
             var name = path.Substring(slash + 1);

@@ -22,7 +22,7 @@ public class MyCollectorTests
         s.Player.Obj(list.TrimEnd('/')).transform.Cast<Transform>().Where(t => t.gameObject.activeSelf && t.name.EndsWith("(Clone)"))
             .Select(t => (text == "" ? t : t.Find(text)).GetComponent<Text>().text).ToArray();
 
-    static string Last(Session s, string list, string row) => list + row + "#" + s.Player.Obj(list.TrimEnd('/')).transform.Cast<Transform>().Count(t => t.name == row);
+    static string Last(Session s, string list, string row) => list + row + "[" + (s.Player.Obj(list.TrimEnd('/')).transform.Cast<Transform>().Count(t => t.name == row) - 1) + "]";
 
     static string Confirm(Session s) => s.Player.Obj("/UIRoot/CommonConfirm/TexContent").GetComponent<Text>().text;
 
