@@ -21,7 +21,7 @@ public class ModularAnalysis : MonoBehaviour
     public void OnSetCurrentItem(PreschoolSurvey_VO _vo)
     {
         // accuracy is on a 0–100 scale, and the fill shrinks from 1 as it rises.
-        imgCorrect.fillAmount = 1 - _vo.accuracy / 100;
+        imgCorrect.fillAmount = 1 - _vo.accuracy / 100f;
         txtRightRate.text = "<size=28>" + _vo.accuracy + "%\n</size>正确率";
         // The total is right plus wrong, e.g. 7 + 3 shows "10题".
         txtAll.text = (_vo.right + _vo.wrong) + "题";

@@ -10,6 +10,9 @@ public class UnityAndroidCommunicationDemo : MonoSingleton<UnityAndroidCommunica
     /// <summary> 返回键当前执行的方法 </summary>
     private Action m_CurrentAction;
 
+    /// <summary> 登录的账号，登录后才有 </summary>
+    public static AccountVo AccountVo;
+
     public Color colorBuld = new Color(0.2f, 0.6f, 1f);
     public Color colorGreen = new Color(0.3f, 0.8f, 0.3f);
     public Color colorRed = new Color(0.95f, 0.3f, 0.3f);

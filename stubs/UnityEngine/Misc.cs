@@ -217,6 +217,7 @@ namespace UnityEngine
     }
 
     public class AudioClip : Object { public float length; }
+    public class AudioSource : Behaviour { }
     public class Material : Object { }
     public class Font : Object { }
     public class TextAsset : Object

@@ -27,9 +27,11 @@ namespace UnityEngine
 
         /// <summary>Where the prefabs' data files are: "&lt;prefab path&gt;.json" maps the path of an object below the
         /// prefab's root ("." for the root), in the prefab's child order, to the components it holds and their
-        /// Inspector values (null for a component the object does not have).</summary>
+        /// Inspector values (null for a component the object does not have; null for the object itself where
+        /// the prefab does not have it, so that looking it up finds nothing).</summary>
         public static string DataFolder = Path.Combine(AppContext.BaseDirectory, "PrefabData");
         static readonly Dictionary<GameObject, JObject> _data = new Dictionary<GameObject, JObject>();
+        static readonly HashSet<string> _lacking = new HashSet<string>();
 
         /// <summary>Loads a prefab path as a blank placeholder object, with what the prefab's data files
         /// (Resources/&lt;path&gt;.txt and PrefabData/&lt;path&gt;.json beside the program) say it holds.</summary>
@@ -45,6 +47,7 @@ namespace UnityEngine
             var objects = new List<GameObject>();
             foreach (var p in JObject.Parse(File.ReadAllText(file)).Properties())
             {
+                if (p.Value.Type == JTokenType.Null) { _lacking.Add(name + "/" + p.Name); continue; }
                 var o = Find(go.transform, p.Name).gameObject;
                 _data[o] = (JObject)p.Value;
                 objects.Add(o);
@@ -63,6 +66,9 @@ namespace UnityEngine
 
         /// <summary>Whether the prefab's data file says that the object has no component of this type.</summary>
         internal static bool Lacks(GameObject go, Type t) => _data.TryGetValue(go, out var d) && d.TryGetValue(t.Name, out var v) && v.Type == JTokenType.Null;
+
+        /// <summary>Whether the prefab's data file says that the object has no child of that name.</summary>
+        internal static bool Lacks(Transform parent, string child) => _lacking.Contains(PrefabPath(parent) + "/" + child);
 
         static Transform Find(Transform root, string path) => path == "." ? root : root.Find(path);
 
@@ -88,6 +94,12 @@ namespace UnityEngine
                 var arr = Array.CreateInstance(t.GetElementType(), items.Count);
                 for (int i = 0; i < items.Count; i++) arr.SetValue(Value(items[i], t.GetElementType(), root), i);
                 return arr;
+            }
+            if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>) && IsEngineObject(t.GetGenericArguments()[0]))
+            {
+                var list = (IList)Activator.CreateInstance(t);
+                foreach (var item in (JArray)v) list.Add(Value(item, t.GetGenericArguments()[0], root));
+                return list;
             }
             if (!IsEngineObject(t)) return v.ToObject(t);
             if (t == typeof(GameObject)) return Find(root, (string)v).gameObject;

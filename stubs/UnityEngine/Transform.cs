@@ -33,7 +33,7 @@ namespace UnityEngine
             {
                 if (part.Length == 0) continue;
                 var next = t.children.FirstOrDefault(c => c.name == part && !c.destroyed);
-                if (next == null && t.gameObject.placeholder) next = Placeholders.Create(part, t);
+                if (next == null && t.gameObject.placeholder && !Placeholders.Lacks(t, part)) next = Placeholders.Create(part, t);
                 if (next == null) return null;
                 t = next;
             }
