@@ -18,6 +18,19 @@ public class GameStart : MonoSingleton<GameStart>
     /// <summary> 热更脚本的运行域：脚本经这里注册的绑定调用本程序集 </summary>
     public AppDomain AppDomain { get; private set; }
 
+    /// <summary> VIP入口开关，取到之前为空 </summary>
+    [System.NonSerialized]
+    public ShowVipBean mShowVipBean;
+
+    /// <summary>
+    /// VIP入口开关：isOpenVip 为 1 时显示 VIP 按钮
+    /// </summary>
+    [System.Serializable]
+    public class ShowVipBean
+    {
+        public int isOpenVip;
+    }
+
     private void Awake()
     {
         GameObject uiCamera = new GameObject("UICamera");
@@ -61,6 +74,7 @@ public class GameStart : MonoSingleton<GameStart>
         ui.Register<StaffGauge2Medaitor>(PrefabConsts.StaffGauge2Panel);
         ui.Register<TrainTimePanelUi>(PrefabConsts.TrainTimePanel);
         ui.Register<WritingEqualityPanelUi>(PrefabConsts.WritingEqualityPanel);
+        ui.Register<MyCollectorUi>(PrefabConsts.MyCollectorPanel);
     }
 
     /// <summary>
@@ -122,6 +136,14 @@ public class GameStart : MonoSingleton<GameStart>
         Bind(box.Find("ButCancel").GetComponent<Button>(), box, cancelAction);
         box.gameObject.SetActive(true);
         box.SetAsLastSibling();
+    }
+
+    /// <summary>
+    /// Logs out: the stored login (the token) is cleared.
+    /// </summary>
+    public void OnCancellationLogin(int type = 0)
+    {
+        PlayerPrefs.DeleteKey("token");
     }
 
     private static void Bind(Button button, Transform box, UnityAction action)

@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// 试卷的名称与科目：打开试卷时传给做题界面，也存为最近学习的试卷
+/// A test paper as its shortcut shows it: name, subject, score, number of questions and difficulty.
 /// </summary>
 [Serializable]
 public class TestPaperNameAndSubjectId
