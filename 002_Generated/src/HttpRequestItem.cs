@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using LitJson;
 using UnityEngine;
 using UnityEngine.Networking;
 
@@ -28,9 +27,8 @@ public class HttpRequestItem
     }
 
     /// <summary>
-    /// The reply is judged as NetManager.DoraPostRequest judges it: with isJudgeCode a
-    /// code of 0 or above goes to the callback, a negative code is handled here. delayTime waits
-    /// before the request is sent.
+    /// Sent and judged by NetManager.DoraPostRequest: with isJudgeCode only a code of 0 or above
+    /// reaches the callback. delayTime waits before the request is sent.
     /// </summary>
     public IEnumerator Request_POST(WWWForm form, Action<string> callback, bool isShowLoading = true, bool isJudgeCode = true, float delayTime = 0f)
     {
@@ -38,77 +36,7 @@ public class HttpRequestItem
         {
             yield return new WaitForSeconds(delayTime);
         }
-        if (isShowLoading)
-        {
-            Singleton_My<UIManager>.Instance.PopUpWnd("UIPrefabs/Start/LoadwaitingPanel.prefab", true, true);
-            Singleton_My<UIManager>.Instance.SendMessageToWnd("UIPrefabs/Start/LoadwaitingPanel.prefab", UIMsgID.One);
-        }
-        using (UnityWebRequest www = UnityWebRequest.Post(GetUrl(), form))
-        {
-            www.timeout = 6;
-            yield return www.SendWebRequest();
-            if (isShowLoading)
-            {
-                Singleton_My<UIManager>.Instance.HideWnd("UIPrefabs/Start/LoadwaitingPanel.prefab");
-            }
-            if (www.isNetworkError)
-            {
-                Debug.LogError("异常：" + www.error);
-                if (www.error == "Request timeout")
-                {
-                    GameStart.OpenCommonConfirm("请求失败", "请求超时，请重试..");
-                }
-                else
-                {
-                    GameStart.OpenCommonConfirm("请求失败", "刷新异常，是否返回登录", delegate ()
-                    {
-                        GameStart.Instance.OnCancellationLogin();
-                    });
-                }
-            }
-            else if (www.responseCode != 200)
-            {
-                Debug.Log("code :" + www.responseCode + "    " + www.downloadHandler.text);
-                GameStart.OpenCommonConfirm("请求失败", "请求失败,请重新尝试");
-            }
-            else if (!isJudgeCode)
-            {
-                callback(www.downloadHandler.text);
-            }
-            else
-            {
-                OnJudgeCode(www.downloadHandler.text, callback);
-            }
-        }
-    }
-
-    private void OnJudgeCode(string backInfo, Action<string> callback)
-    {
-        JsonData jsonData = JsonMapper.ToObject(backInfo);
-        int code = int.Parse(jsonData["code"].ToString());
-        if (code >= 0)
-        {
-            callback(backInfo);
-            return;
-        }
-        switch (code)
-        {
-            case -1:
-                GameStart.OpenCommonConfirm("请求失败", jsonData["message"].ToString());
-                break;
-            case -100:
-            case -102:
-                GameStart.Instance.OnCancellationLogin();
-                GameStart.OpenCommonConfirm("请求失败", "当前登录过期，请重新登录");
-                break;
-            case -101:
-                // The token is refreshed; the request is not sent again.
-                NetManager.GetInstance().RefreshToken();
-                break;
-            default:
-                GameStart.OpenCommonConfirm("请求失败", "错误码：" + code);
-                break;
-        }
+        NetManager.GetInstance().DoraPostRequest(m_Url, form, callback, isShowLoading, isJudgeCode);
     }
 
     /// <summary>
