@@ -17,6 +17,8 @@ public class GamePlayer
     readonly TextWriter _out;
     Transform _windowRoot;
     int _logsSeen;
+    /// <summary>The value the last call, get or new gave back: "$" for a path names it.</summary>
+    object _last;
 
     public GamePlayer(TextWriter output) { _out = output; }
 
@@ -218,7 +220,7 @@ public class GamePlayer
     {
         var type = FindType(typeName);
         var typeArgs = GenericArguments(ref method);
-        object target = path == "-" ? null : Obj(path).GetComponent(type) ?? throw new ArgumentException("no " + typeName + " on " + path);
+        object target = path == "-" ? null : Target(path, type, typeName);
         var flags = BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance);
         foreach (var m in type.GetMethods(flags).Where(m => m.Name == method && m.GetGenericArguments().Length == typeArgs.Length && m.GetParameters().Length >= args.Count
                      && m.GetParameters().Skip(args.Count).All(p => p.IsOptional)))
@@ -230,11 +232,19 @@ public class GamePlayer
             var (viaBinding, result) = Domain.TryInvokeRedirection(mi, target, values);
             if (!viaBinding) result = mi.Invoke(target, values);
             if (result is System.Collections.IEnumerator e && target is MonoBehaviour mb) mb.StartCoroutine(e);
+            if (mi.ReturnType != typeof(void)) _last = result;
             Engine.Step();
             _out.WriteLine((mi.ReturnType == typeof(void) ? "called " + typeName + "." + method : "=> " + Format(result)) + Via(viaBinding));
             return;
         }
         throw new ArgumentException("no method " + typeName + "." + method + " taking " + args.Count + " argument(s)");
+    }
+
+    /// <summary>The component of that type at a path, or with "$" the value given back last.</summary>
+    object Target(string path, Type type, string typeName)
+    {
+        if (path == "$") return type.IsInstanceOfType(_last) ? _last : throw new ArgumentException("the last value is no " + typeName);
+        return Obj(path).GetComponent(type) ?? throw new ArgumentException("no " + typeName + " on " + path);
     }
 
     void Listen(string path, string typeName, string field)
@@ -255,7 +265,7 @@ public class GamePlayer
     FieldInfo Field(string path, string typeName, string name, out object target)
     {
         var type = FindType(typeName);
-        target = path == "-" ? null : Obj(path).GetComponent(type) ?? throw new ArgumentException("no " + typeName + " on " + path);
+        target = path == "-" ? null : Target(path, type, typeName);
         return type.GetField(name, BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance)) ?? throw new ArgumentException("no field " + typeName + "." + name);
     }
 
@@ -264,6 +274,7 @@ public class GamePlayer
         var f = Field(path, typeName, name, out var target);
         var (viaBinding, value) = Domain.TryGetFieldValue(f, target);
         if (!viaBinding) value = f.GetValue(target);
+        _last = value;
         _out.WriteLine("=> " + Format(value) + Via(viaBinding));
     }
 
@@ -273,6 +284,7 @@ public class GamePlayer
         var v = Convert(value, f.FieldType, typeName + "." + name);
         bool viaBinding = Domain.TrySetFieldValue(f, ref target, v);
         if (!viaBinding) f.SetValue(target, v);
+        if (path == "$") _last = target;
         _out.WriteLine("set " + typeName + "." + name + Via(viaBinding));
     }
 
@@ -283,8 +295,8 @@ public class GamePlayer
         if (args.Count == 0)
         {
             var (made, instance) = Domain.TryCreateDefaultInstance(type);
-            if (made) { _out.WriteLine("=> " + Format(instance) + " (via factory)"); return; }
-            if (type.IsValueType) { _out.WriteLine("=> " + Format(Activator.CreateInstance(type))); return; }
+            if (made) { _last = instance; _out.WriteLine("=> " + Format(instance) + " (via factory)"); return; }
+            if (type.IsValueType) { _last = Activator.CreateInstance(type); _out.WriteLine("=> " + Format(_last)); return; }
         }
         foreach (var c in type.GetConstructors().Where(c => c.GetParameters().Length == args.Count))
         {
@@ -293,6 +305,7 @@ public class GamePlayer
             catch (JsonException) { continue; }
             var (viaBinding, result) = Domain.TryInvokeRedirection(c, null, values);
             if (!viaBinding) result = c.Invoke(values);
+            _last = result;
             _out.WriteLine("=> " + Format(result) + Via(viaBinding));
             return;
         }

@@ -1,0 +1,9 @@
+using System;
+
+/// <summary>
+/// 错题分析图
+/// </summary>
+[Serializable]
+public class AnalyticDiagram_VO
+{
+}

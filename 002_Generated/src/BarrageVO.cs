@@ -1,0 +1,9 @@
+using System;
+
+/// <summary>
+/// 弹幕
+/// </summary>
+[Serializable]
+public class BarrageVO
+{
+}

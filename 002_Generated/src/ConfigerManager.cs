@@ -1,0 +1,6 @@
+/// <summary>
+/// 配置管理
+/// </summary>
+public class ConfigerManager
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// 热更管理
+/// </summary>
+public class ILRuntimeManager
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// 资源管理
+/// </summary>
+public class ResourceManager
+{
+}

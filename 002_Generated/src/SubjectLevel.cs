@@ -1,0 +1,11 @@
+using System;
+
+/// <summary>
+/// 学科学段
+/// </summary>
+[Serializable]
+public class SubjectLevel
+{
+    public int level;
+    public int subject_id;
+}
