@@ -1,5 +1,6 @@
 // Stand-in for the app's Android helper (head portrait picking and runtime permissions): a permission
-// request is recorded and granted at once.
+// request is recorded and granted at once; a portrait request is recorded, and as the device has no
+// picture to pick, nothing comes back.
 using System;
 using System.Collections.Generic;
 
@@ -16,6 +17,14 @@ public class MyHeadPortraitHelper
     }
 
     /// <summary>Calls back with the permission's name, as granted.</summary>
+    /// <summary>The portrait requests, in order.</summary>
+    public readonly List<string> PortraitRequests = new List<string>();
+
+    public void selectHeadPortrait(string type, Action<object> callback)
+    {
+        PortraitRequests.Add(type);
+    }
+
     public void requestPermission(string permissionName, Action<string> callback)
     {
         Requested.Add(permissionName);
