@@ -1,6 +1,6 @@
 // Stand-in for Graph Maker (WMG_Axis_Graph, WMG_Axis, WMG_Series, WMG_Pie_Graph, WMG_List): the graphs
 // keep the values they are given and draw nothing. A graph of a prefab placeholder holds the series or
-// slices its prefab would hold: Placeholders.DefaultArrayLength of them, or Placeholders.ArrayLengths.
+// slices its prefab would hold: Placeholders.DefaultArrayLength of them, unless its prefab data gives them.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -25,7 +25,7 @@ public class WMG_Axis_Graph : MonoBehaviour
     void Awake()
     {
         if (!Placeholders.IsPlaceholder(gameObject) || lineSeries.Count > 0) return;
-        for (int i = 0; i < PrefabCount("WMG_Axis_Graph.lineSeries"); i++)
+        for (int i = 0; i < Placeholders.DefaultArrayLength; i++)
         {
             GameObject series = new GameObject("lineSeries" + i);
             series.transform.SetParent(transform, false);
@@ -33,9 +33,6 @@ public class WMG_Axis_Graph : MonoBehaviour
             lineSeries.Add(series);
         }
     }
-
-    internal static int PrefabCount(string field) =>
-        Placeholders.ArrayLengths.TryGetValue(field, out int n) ? n : Placeholders.DefaultArrayLength;
 
     public void Init() { }
     public void Refresh() { }
@@ -48,6 +45,6 @@ public class WMG_Pie_Graph : MonoBehaviour
     void Awake()
     {
         if (!Placeholders.IsPlaceholder(gameObject) || sliceValues.Count > 0) return;
-        for (int i = 0; i < WMG_Axis_Graph.PrefabCount("WMG_Pie_Graph.sliceValues"); i++) sliceValues.Add(0);
+        for (int i = 0; i < Placeholders.DefaultArrayLength; i++) sliceValues.Add(0);
     }
 }

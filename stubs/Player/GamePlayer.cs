@@ -26,7 +26,6 @@ public class GamePlayer
         Engine.Reset();
         DG.Tweening.DOTween.Clear();
         _logsSeen = UnityEngine.Debug.Logs.Count;
-        Prefabs.Register();
         new GameObject("GameStart").AddComponent<GameStart>();
         Engine.Step();
         ReportLogs();
