@@ -7,12 +7,12 @@ public class GameToolTests
     public void GetTimeAndOnFromJsonAnswerAScriptsCall()
     {
         var s = new Session();
-        var epoch = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-        Assert.Equal("=> " + epoch.AddSeconds(1.5).ToString("yyyy-MM-dd HH:mm:ss.fff") + " (via binding)\n", s.Run("call - GameTool GetTime \"1500\""));
+        var time = new DateTime(1970, 1, 1, 0, 0, 1, 500, DateTimeKind.Utc).ToLocalTime();
+        Assert.Equal("=> " + time.ToString("yyyy-MM-dd HH:mm:ss.fff") + " (via binding)\n", s.Run("call - GameTool GetTime \"1500\""));
 
-        var back = GameTool.OnFromJson<HTTPBack_Info<UserInfo>>("{\"code\":-101,\"message\":\"expired\",\"data\":{\"nick_name\":\"小明\",\"vip_expire_time\":5}}");
-        Assert.Equal(-101, back.code);
-        Assert.Equal("小明", back.data.nick_name);
-        Assert.Equal(5, back.data.vip_expire_time);
+        string back = s.Run("call - GameTool OnFromJson<HTTPBack_Info<UserInfo>> \"{\\\"code\\\":-101,\\\"message\\\":\\\"expired\\\",\\\"data\\\":{\\\"nick_name\\\":\\\"小明\\\",\\\"vip_expire_time\\\":5}}\"");
+        Assert.StartsWith("=> {\"code\":-101,\"message\":\"expired\",\"data\":{", back);
+        Assert.Contains("\"nick_name\":\"小明\",", back);
+        Assert.Contains("\"vip_expire_time\":5,", back);
     }
 }

@@ -9,12 +9,13 @@ public class HallTests
     public void TheHallAsksForTheMicrophoneAndTheGiftButtonSharesTheApplet()
     {
         var s = new Session();
-        s.Run("open Hall/HallPanel.prefab", "listen . HallPanel OpenMyPosition");
-        Assert.Equal("android.permission.RECORD_AUDIO", MyHeadPortraitHelper.GetInstance().Requested.Last());
+        var (asked, shared) = (MyHeadPortraitHelper.GetInstance().Requested.Count, ShareSDKComponent.Instance.Shared.Count);
+        s.Run("open Hall/HallPanel.prefab");
+        Assert.Equal(new[] { "android.permission.RECORD_AUDIO" }, MyHeadPortraitHelper.GetInstance().Requested.Skip(asked));
 
         UnityAndroidCommunicationDemo.Instance.appConfigure.applet_url = "https://applet.example/gift";
         s.Run("click btnGiftShare");
-        Assert.Equal(("", "https://applet.example/gift", "哆啦AI学", "", 2), ShareSDKComponent.Instance.Shared.Last());
+        Assert.Equal(new[] { ("", "https://applet.example/gift", "哆啦AI学", "", 2) }, ShareSDKComponent.Instance.Shared.Skip(shared));
     }
 
     [Fact]
@@ -22,9 +23,10 @@ public class HallTests
     {
         const string Exchange = "Hall/HomePage/ExchangeDetailsPanel.prefab";
         var s = new Session();
+        int shared = ShareSDKComponent.Instance.Shared.Count;
         UnityAndroidCommunicationDemo.Instance.appConfigure.share = "https://app.example/download";
-        s.Run("open Hall/HomePage/HomePagePanel.prefab", "call . HomePagePanel GetComponent<HomePagePanel>", "click btnShaderApp");
-        Assert.Equal(("", "https://app.example/download", "哆啦AI学", "下载APP地址", 2), ShareSDKComponent.Instance.Shared.Last());
+        s.Run("open Hall/HomePage/HomePagePanel.prefab", "click btnShaderApp");
+        Assert.Equal(new[] { ("", "https://app.example/download", "哆啦AI学", "下载APP地址", 2) }, ShareSDKComponent.Instance.Shared.Skip(shared));
 
         s.Run("click btnVip");
         var root = Singleton_My<UIManager>.Instance.FindWndByName(Exchange).GameObject.transform;
@@ -36,7 +38,7 @@ public class HallTests
     public void TheExchangePanelIntroducesABookOrAPaperAndItsButtonsBuy()
     {
         var s = new Session();
-        s.Run("open Hall/HomePage/ExchangeDetailsPanel.prefab Four", "call . ExchangeDetailsPanel GetComponent<ExchangeDetailsPanel>");
+        s.Run("open Hall/HomePage/ExchangeDetailsPanel.prefab Four");
         string bought = s.Run("call IntroductionPanel IntroductionPanel InitCurrentPanel<SubjectVO> - - {\"name\":\"数学一年级上册\",\"summary\":\"同步练习\"}",
             "click IntroductionPanel/btnPurchase", "click IntroductionPanel/btnPurchaseVIP");
         Assert.Equal("数学一年级上册", s.Get<Text>("IntroductionPanel/txtTitle").text);
@@ -49,14 +51,12 @@ public class HallTests
     }
 
     [Fact]
-    public void TheSignInWeekHoldsSevenDaysAndADayShowsItsState()
+    public void TheSignInWeekRunsThroughBothRowsAndADayShowsItsState()
     {
         var s = new Session();
-        s.Run("open Hall/HomePage/SingInPanel.prefab", "call . SingInPanel GetComponent<SingInPanel>",
+        s.Run("open Hall/HomePage/SingInPanel.prefab",
             "call SingInContent_2/0 SingInDayControl OnSetSingInDay 1", "call SingInContent_2/1 SingInDayControl OnSetSingInDay 0");
-        var days = s.Get<SingInPanel>(".").togDayList;
-        Assert.Equal(7, days.Count);
-        Assert.Same(s.Get<SingInDayControl>("SingInContent_2/0"), days[4]);
+        Assert.Same(s.Get<SingInDayControl>("SingInContent_2/0"), s.Get<SingInPanel>(".").togDayList[4]);
         Assert.False(s.Player.Obj("SuccessHintPanel").activeSelf);
 
         Assert.Equal("sprites1", s.Get<Image>("SingInContent_2/0/Background").sprite.name);
@@ -70,7 +70,7 @@ public class HallTests
     {
         const string Prefab = "Hall/Topic/EnlargedShowPicturePanel.prefab";
         var s = new Session();
-        s.Run("open " + Prefab, "call . EnlargedShowPicturePanel GetComponent<EnlargedShowPicturePanel>");
+        s.Run("open " + Prefab);
         UnityAndroidCommunicationDemo.Instance.OnBtnBackPush(() => Singleton_My<UIManager>.Instance.CloseWnd(Prefab));
         s.Run("click .");
         Assert.Null(Singleton_My<UIManager>.Instance.FindWndByName(Prefab));

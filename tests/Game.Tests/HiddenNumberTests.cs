@@ -16,14 +16,13 @@ public class HiddenNumberTests
         int answer = second + 2 * (second - first);
         Assert.Equal(second + (second - first), int.Parse(s.Get<Text>("GamePanel/GameTop/Number3/txt_Number3").text));
 
-        string area = answer < 10 ? "AnswerAreas0" : "AnswerAreas1";
-        string wrong = ((answer % 10 + 1) % 10).ToString();
-        s.Run("drag GamePanel/DragNumber/Number/" + wrong + " " + area + "/AnswerNumber" + (answer < 10 ? 1 : 2));
+        // The wrong digit is dropped last, where it would complete the answer if it were taken.
+        string area = answer < 10 ? "AnswerAreas0" : "AnswerAreas1", slot = area + "/AnswerNumber" + (answer < 10 ? 1 : 2);
+        if (answer >= 10) s.Run("drag GamePanel/DragNumber/Number/" + answer / 10 + " " + area + "/AnswerNumber1");
+        s.Run("drag GamePanel/DragNumber/Number/" + (answer + 1) % 10 + " " + slot);
         Assert.Equal("0/5", s.Get<Text>("GameCommunal/GuanKaParent/ImaGuanKa/TexGuanKa").text);
 
-        if (answer >= 10) s.Run("drag GamePanel/DragNumber/Number/" + answer / 10 + " " + area + "/AnswerNumber1");
-        s.Run("drag GamePanel/DragNumber/Number/" + answer % 10 + " " + area + "/AnswerNumber" + (answer < 10 ? 1 : 2));
-
+        s.Run("drag GamePanel/DragNumber/Number/" + answer % 10 + " " + slot);
         Assert.Equal("1/5", s.Get<Text>("GameCommunal/GuanKaParent/ImaGuanKa/TexGuanKa").text);
         var star = s.Player.Obj("GameCommunal/GuanKaParent/ImaGuanKaXingXingParent").transform.GetChild(0).GetChild(0);
         Assert.Equal("_SpriteLiangXingXing", star.GetComponent<Image>().sprite.name);

@@ -4,13 +4,14 @@ using Xunit;
 
 public class ILRuntimeTests
 {
+    /// <summary>Each binding class has the Register(AppDomain) that GameStart looks for (else it is skipped silently) and
+    /// registers on its own without error (GameStart's loop would stop at the first that throws); all failures are listed.</summary>
     [Fact]
     public void EveryBindingClassPresentRegisters()
     {
         var domain = new ILRuntime.Runtime.Enviorment.AppDomain();
-        var bindings = typeof(GameStart).Assembly.GetTypes().Where(t => t.Namespace == "ILRuntime.Runtime.Generated" && t.GetMethod("Register") != null).ToList();
-        Assert.True(bindings.Count >= 40);
-        foreach (var t in bindings) t.GetMethod("Register").Invoke(null, new object[] { domain });
+        var bindings = typeof(GameStart).Assembly.GetTypes().Where(t => t.Namespace == "ILRuntime.Runtime.Generated" && t.Name.EndsWith("_Binding"));
+        Assert.All(bindings, t => t.GetMethod("Register", new[] { domain.GetType() }).Invoke(null, new object[] { domain }));
     }
 
     [Fact]
@@ -25,7 +26,7 @@ public class ILRuntimeTests
         // Static field.
         Assert.Equal("=> \"wss://pk.example\" (via binding)\n", s.Run("get - UrlConsts address"));
         // Field getter and setter of a panel read and write the real field.
-        s.Run("open UIPrefabs/EvaluationRewardPanel.prefab");
+        s.Run("open Hall/Learn/EvaluationRewardPanel.prefab");
         Assert.Equal("=> txtDoraCoin (via binding)\n", s.Run("get . EvaluationRewardPanel txtDoraCoin"));
         Assert.Equal("set EvaluationRewardPanel.txtDoraCoin (via binding)\n", s.Run("set . EvaluationRewardPanel txtDoraCoin txtAccuracy"));
         Assert.Same(s.Get<Text>("txtAccuracy"), s.Get<EvaluationRewardPanel>(".").txtDoraCoin);

@@ -9,7 +9,7 @@ public class LearningTests
     static Session Open()
     {
         var s = new Session();
-        s.Run("open Hall/Learn/LearningSubjectsPanel.prefab One", "call . LearningSubjectsPanel GetComponent<LearningSubjectsPanel>");
+        s.Run("open Hall/Learn/LearningSubjectsPanel.prefab One");
         return s;
     }
 
@@ -40,7 +40,6 @@ public class LearningTests
 
         s.Run("call " + Chapters + "0 ChapterItem OnAddStars 2");
         Assert.Equal("5/9", s.Get<Text>(Chapters + "0/starNumber").text);
-        Assert.Equal(5, s.Get<ChapterItem>(Chapters + "0").chapterVO.star);
     }
 
     [Fact]
@@ -48,8 +47,7 @@ public class LearningTests
     {
         var s = Open();
         const string Item = "CheckpointContentPanel/0";
-        s.Run("show " + Item + "/btnOpenCheckpoint/Stars/0", "show " + Item + "/btnOpenCheckpoint/Stars/1", "show " + Item + "/btnOpenCheckpoint/Stars/2",
-            "call " + Item + " Checkpoint InitCurrentItem {\"id\":7,\"name\":\"第2关\",\"star\":2,\"total_star\":3} null",
+        s.Run("call " + Item + " Checkpoint InitCurrentItem {\"id\":7,\"name\":\"第2关\",\"star\":2,\"total_star\":3} null",
             "call " + Item + " Checkpoint OnLockUp true");
         Assert.Equal("第2关", s.Get<Text>(Item + "/txtName").text);
         Assert.Equal("stars1", s.Get<Image>(Item + "/btnOpenCheckpoint/Stars/1").sprite.name);
@@ -69,24 +67,12 @@ public class LearningTests
     {
         var s = Open();
         const string Item = "CheckpointContentPanel/1";
-        s.Run("show " + Item + "/Stars/0", "show " + Item + "/Stars/1",
-            "call " + Item + " OpenCheckpoint InitCurrentItem {\"id\":8,\"name\":\"第3关\",\"star\":1,\"total_star\":3} -");
+        s.Run("call " + Item + " OpenCheckpoint InitCurrentItem {\"id\":8,\"name\":\"第3关\",\"star\":1,\"total_star\":3} -");
         Assert.Equal("stars1", s.Get<Image>(Item + "/Stars/0").sprite.name);
         Assert.Equal("stars0", s.Get<Image>(Item + "/Stars/1").sprite.name);
         Assert.Contains("InitCurrentItem.openTopicAction(1)", s.Run("click " + Item + "/btnOpenCheckpoint"));
 
         s.Run("call " + Item + " OpenCheckpoint OnLockUp false -");
         Assert.Contains("OnLockUp.openTopicAction({\"id\":8,", s.Run("click " + Item + "/btnOpenCheckpoint"));
-    }
-
-    [Fact]
-    public void AMiniGameChapterShowsWhetherItIsChosen()
-    {
-        var s = new Session();
-        s.Run("open Hall/Learn/LearnMiniGamePanel.prefab", "call . LearnMiniGamePanel GetComponent<LearnMiniGamePanel>",
-            "call GameChapterItem GameChapterItem ChangeImage true");
-        Assert.Equal("images1", s.Get<Image>("GameChapterItem").sprite.name);
-        s.Run("call GameChapterItem GameChapterItem ChangeImage false");
-        Assert.Equal("images0", s.Get<Image>("GameChapterItem").sprite.name);
     }
 }

@@ -11,8 +11,7 @@ public class MyCollectorTests
 
     static Session Open()
     {
-        TestServer.Use();
-        var s = new Session();
+        var s = new Session(server: true);
         s.Run("open UIPrefabs/Hall/MyCollectorPanel.prefab IdClose", "wait 0.1");
         return s;
     }
@@ -29,7 +28,7 @@ public class MyCollectorTests
     [Fact]
     public void FoldersAreListedPerSubjectAndTypeAndOpenToTheirItems()
     {
-        var s = Open();
+        using var s = Open();
         Assert.Equal("我的收藏", Rows(s, Browse, "TexFolderName")[0]);
         s.Run("toggle TitleParent/TexShiJuan", "wait 0.1", "click " + Browse + "FolderPrefab(Clone)", "wait 0.1");
         Assert.Equal(new[] { "数学练习卷1", "数学练习卷2", "数学练习卷3" }, Rows(s, Browse + "FolderPrefab(Clone)/FolderSubcontent"));
@@ -42,7 +41,7 @@ public class MyCollectorTests
     [Fact]
     public void AFolderIsCreatedRenamedAndDeletedButNotWithoutAName()
     {
-        var s = Open();
+        using var s = Open();
         s.Run("click ImaManageFolder", "wait 0.1", "click ManageFolderController/ButAddFolders", "click NameFoldersController/ButConfirmationRenaming");
         Assert.Equal("文件名不能为空", Confirm(s));
 
@@ -61,7 +60,7 @@ public class MyCollectorTests
     [Fact]
     public void AnItemIsMovedToAnotherFolderAndDeletedThere()
     {
-        var s = Open();
+        using var s = Open();
         s.Run("click ImaManageFolder", "wait 0.1", "click ManageFolderController/ButAddFolders", "type NameFoldersController/InputNewFolders 移到这里",
             "click NameFoldersController/ButConfirmationRenaming", "wait 0.1", "back", "wait 0.1", "click " + Browse + "FolderPrefab(Clone)", "wait 0.1");
         string item = Browse + "FolderPrefab(Clone)/FolderSubcontent/TexTitlePrefab(Clone)";

@@ -8,19 +8,19 @@ public class MyPositionTests
 {
     static Session Open()
     {
-        TestServer.Use();
-        var s = new Session();
-        s.Run("open Hall/MyPos/MyPositionPanel.prefab", "call . Transform GetComponent<MyPositionPanel>");
+        var s = new Session(server: true);
+        s.Run("open Hall/MyPos/MyPositionPanel.prefab");
         return s;
     }
 
     [Fact]
     public void TheProfileShowsTheDayASayingAndTheStudyTotals()
     {
-        var s = Open();
-        var now = DateTime.Now;
-        Assert.Equal(now.Year + "年" + now.Month + "月" + now.Day + "日", s.Get<Text>("txtDate").text);
-        Assert.Equal("星期" + "日一二三四五六"[(int)now.DayOfWeek], s.Get<Text>("txtWeek").text);
+        // The day the panel opened on: today, or tomorrow once midnight has passed.
+        var days = new[] { DateTime.Today, DateTime.Today.AddDays(1) };
+        using var s = Open();
+        Assert.Contains(s.Get<Text>("txtDate").text, days.Select(d => d.Year + "年" + d.Month + "月" + d.Day + "日"));
+        Assert.Contains(s.Get<Text>("txtWeek").text, days.Select(d => "星期" + "日一二三四五六"[(int)d.DayOfWeek]));
         Assert.NotEmpty(s.Get<Text>("txtGossip").text);
 
         PlayerPrefs.SetString("RecentStudies", "{\"data\":{\"id\":12,\"BookName\":\"数学一年级上册\",\"recentStudiesInfo\":{\"chapterName\":\"第一章\",\"nodeName\":\"认识数字\"}}}");
@@ -34,7 +34,7 @@ public class MyPositionTests
     [Fact]
     public void EachCurveIsPlottedFromTheServersDaysPerSubject()
     {
-        var s = Open();
+        using var s = Open();
         const string Diagram = "MyChemistryPanel/DiagramPanel";
         var graph = s.Get<DiagramPanel>(Diagram).WMG_;
         var series = graph.lineSeries[0].GetComponent<WMG_Series>();

@@ -13,8 +13,7 @@ public class OnlinePKTests
 
         // A drag one announcement wide to the right brings the one on the left to the middle.
         s.Run("open Hall/OnlinePKPanel/OnlinePKPanel.prefab", "call DragEnhanceView UDragEnhanceView SetScrollView enhanceScrollView",
-            "drag DragEnhanceView btnRapidAccess");
-        Assert.Equal(300f, s.Player.Obj("btnRapidAccess").transform.position.x - s.Player.Obj("DragEnhanceView").transform.position.x);
+            "drag DragEnhanceView DragEnhanceView 300 0");
         Assert.Equal(new[] { 300f, -300f, 0f }, new[] { "Notice1", "Notice2", "Notice3" }
             .Select(n => s.Player.Obj("enhanceScrollView/" + n).transform.localPosition.x));
     }

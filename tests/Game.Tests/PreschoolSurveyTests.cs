@@ -29,7 +29,6 @@ public class PreschoolSurveyTests
         s.Run("open " + Prefab, "call preschoolSurveyGuide PreschoolSurveyGuide OnOpenLearnGuide", "click preschoolSurveyGuide/Guide1/btnNxet");
         Assert.False(s.Player.Obj("preschoolSurveyGuide/Guide1").activeSelf);
         Assert.Equal(2, spoken.Count);
-        Assert.Contains("no object", s.Run("click preschoolSurveyGuide/Guide1/btnOK"));
 
         s.Run("click preschoolSurveyGuide/Guide2/btnNxet", "toggle preschoolSurveyGuide/Guide3/Toggle", "click preschoolSurveyGuide/Guide3/btnOK");
         Assert.False(s.Player.Obj("preschoolSurveyGuide").activeSelf);

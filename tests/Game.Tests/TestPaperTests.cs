@@ -1,10 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-public class TestPaperTests
+public class TestPaperTests : IDisposable
 {
     const string Analysis = "Hall/TestPaper/TestPaperAnalysisPanel.prefab";
     const string Exchange = "Hall/HomePage/ExchangeDetailsPanel.prefab";
@@ -27,6 +28,13 @@ public class TestPaperTests
             "call testPaperItem TestPaperItem InitCurrentItem {\"id\":12,\"name\":\"期中卷\",\"subject_id\":2,\"score\":100,\"content_count\":20,"
             + "\"difficulty\":\"中等\",\"tag\":\"热\",\"report\":[{\"id\":5},{\"id\":6}]} open back");
         return s;
+    }
+
+    /// <summary>The two paths open with the base Window again, as for the tests after this one.</summary>
+    public void Dispose()
+    {
+        Singleton_My<UIManager>.Instance.Register<Window>(Analysis);
+        Singleton_My<UIManager>.Instance.Register<Window>(Exchange);
     }
 
     [Fact]

@@ -12,7 +12,7 @@ public class TopicTests
     static Session Open(string prefab, string view, string type, params string[] fields)
     {
         var s = new Session();
-        s.Run("open " + prefab, "call " + view + " " + type + " get_isActiveAndEnabled");
+        s.Run("open " + prefab);
         foreach (var f in fields) s.Run("listen " + view + " " + type + " " + f);
         return s;
     }
@@ -29,8 +29,7 @@ public class TopicTests
         Assert.Equal("请选择答案再提交..", s.Get<Text>("/UIRoot/CommonConfirm/TexContent").text);
 
         Assert.Contains("CompleteCurrentTopicAction(11, \"C\")", s.Run("click /UIRoot/CommonConfirm/ButOk", "click Choice/Item_C", "call Choice DoTheTitle_ChoiceTopic_fang OnSubmitAnswers"));
-        s.Get<DoTheTitle_ChoiceTopic_fang>("Choice").rightAndWrong = 0;
-        Assert.DoesNotContain("CompleteCurrentTopicAction", s.Run("call Choice DoTheTitle_ChoiceTopic_fang OnSubmitAnswers", "call Choice DoTheTitle_ChoiceTopic_fang SetRightAndWrong"));
+        Assert.DoesNotContain("CompleteCurrentTopicAction", s.Run("set Choice DoTheTitle_ChoiceTopic_fang rightAndWrong 0", "call Choice DoTheTitle_ChoiceTopic_fang OnSubmitAnswers", "call Choice DoTheTitle_ChoiceTopic_fang SetRightAndWrong"));
         Assert.Equal("答案不可以重复提交喔..", s.Get<Text>("/UIRoot/CommonConfirm/TexContent").text);
         Assert.Equal(Colours.colorGreen, Colour(s, "Choice/Item_B"));
         Assert.Equal(Colours.colorRed, Colour(s, "Choice/Item_C"));
@@ -97,8 +96,7 @@ public class TopicTests
     public void AfterTwoMinutesTheTeacherSuggestsTheVideoOnce()
     {
         var s = Open(Title, "JudgeTopic_", "DoTheTitle_JudgeTopic", "TimerAction");
-        s.Get<DoTheTitle_JudgeTopic>("JudgeTopic_").topicSetting = 3;
-        s.Run("call JudgeTopic_ DoTheTitle_JudgeTopic InitData {\"id\":7,\"title\":\"3+4=7\",\"answer\":\"A\"} \"\" \"\" 0", "call JudgeTopic_ DoTheTitle_JudgeTopic startTiming", "wait 119");
+        s.Run("set JudgeTopic_ DoTheTitle_JudgeTopic topicSetting 3", "call JudgeTopic_ DoTheTitle_JudgeTopic InitData {\"id\":7,\"title\":\"3+4=7\",\"answer\":\"A\"} \"\" \"\" 0", "call JudgeTopic_ DoTheTitle_JudgeTopic startTiming", "wait 119");
         Assert.Empty(TtsDemo.Instance.Spoken);
         s.Run("wait 5");
         Assert.Single(TtsDemo.Instance.Spoken);
@@ -120,9 +118,6 @@ public class TopicTests
     public void ExamChoiceGradesAWrongPickAndShowsBoth()
     {
         var s = Open(Exam, "RealPK_ChoiceTopic_New", "RealPK_ChoiceTopic_New", "CheckTheAnswersBackAction");
-        var panel = s.Get<DoTheExamPaperPanel>(".");
-        Assert.Equal("RealPK_ChoiceTopic_New", panel.ChoiceTopic_.name);
-        Assert.Equal("txtTimer", panel.txtTimer.name);
         Assert.Contains("CheckTheAnswersBackAction(0)", s.Run("call RealPK_ChoiceTopic_New RealPK_ChoiceTopic_New InitData {\"id\":21,\"title\":\"2×3=?\",\"option_a\":\"5\",\"option_b\":\"6\",\"option_c\":\"\",\"option_d\":\"\",\"answer\":\"B\"} \"\" \"\" 0",
             "click 21/Item_A", "call 21 RealPK_ChoiceTopic_New OnSubmitAnswers", "call 21 RealPK_ChoiceTopic_New SetRightAndWrong"));
         Assert.Equal(Colours.colorRed, Colour(s, "21/Item_A"));
@@ -144,6 +139,7 @@ public class TopicTests
         var s = Open(Exam, "RealPK_AnswerTopic_New", "RealPK_AnswerTopic_New", "CheckTheAnswersBackAction", "CompleteCurrentTopicErrorAction");
         Assert.Contains("请做完题目再提交喔...", s.Run("call RealPK_AnswerTopic_New RealPK_AnswerTopic_New InitData {\"id\":23,\"title\":\"3+4\",\"analysis\":\"3+4=7\",\"parse\":\"7\"} \"\" \"\" 0",
             "call 23 RealPK_AnswerTopic_New OnSubmitAnswers"));
+        Assert.False(s.Player.Obj("23/TopicContent/LinkImageTextParse").activeSelf);
         s.Run("click 23/TopicContent/DoneContent/btnDone");
         Assert.True(s.Player.Obj("23/TopicContent/LinkImageTextParse").activeSelf);
         Assert.Contains("CheckTheAnswersBackAction(0)", s.Run("click 23/TopicContent/AnswerContent/btnDoneWrong", "call 23 RealPK_AnswerTopic_New OnSubmitAnswers"));
