@@ -16,7 +16,6 @@ public class MyHeadPortraitHelper
         return _instance;
     }
 
-    /// <summary>Calls back with the permission's name, as granted.</summary>
     /// <summary>The portrait requests, in order.</summary>
     public readonly List<string> PortraitRequests = new List<string>();
 
@@ -25,6 +24,7 @@ public class MyHeadPortraitHelper
         PortraitRequests.Add(type);
     }
 
+    /// <summary>Calls back with the permission's name, as granted.</summary>
     public void requestPermission(string permissionName, Action<string> callback)
     {
         Requested.Add(permissionName);

@@ -7,14 +7,13 @@ using UnityEngine;
 
 namespace DG.Tweening
 {
-    public enum LoopType { Restart, Yoyo, Incremental }
-    public enum Ease { Unset, Linear, InSine, OutSine, InOutSine, InQuad, OutQuad, InOutQuad, OutBack, InBack, OutBounce }
+    public enum LoopType { Restart, Yoyo }
 
     public abstract class Tween
     {
         internal object target;
         internal object id;
-        internal float delay, elapsed;
+        internal float elapsed;
         internal int loops = 1;
         internal LoopType loopType;
         internal bool killed, started;
@@ -23,32 +22,29 @@ namespace DG.Tweening
         /// <summary>Sets the value at time t (0..Duration) of the current loop.</summary>
         internal abstract void Apply(float t, bool forward);
         internal virtual void Begin() { }
-        public bool IsActive() => !killed;
-        public bool IsPlaying() => !killed;
         public void Kill(bool complete = false)
         {
             if (killed) return;
             if (complete) { Begin(); Apply(Duration(), loops % 2 == 1 || loopType != LoopType.Yoyo); onComplete?.Invoke(); }
             killed = true;
         }
-        public void Play() { }
-        public void Pause() { }
 
         /// <summary>Advances by dt; returns true when done.</summary>
         internal bool Update(float dt)
         {
             if (killed) return true;
             elapsed += dt;
-            if (elapsed < delay) return false;
             if (!started) { started = true; Begin(); }
             float d = Duration();
-            float t = elapsed - delay;
+            float t = elapsed;
             int total = loops < 0 ? int.MaxValue : Math.Max(1, loops);
             if (d <= 0 || t >= d * total)
             {
                 Apply(d, loopType != LoopType.Yoyo || total % 2 == 1);
                 killed = true;
-                onComplete?.Invoke();
+                // As in DOTween, an exception in a callback is logged and the tweens go on.
+                try { onComplete?.Invoke(); }
+                catch (Exception e) { Debug.LogException(e); }
                 return true;
             }
             int loop = (int)(t / d);
@@ -85,13 +81,15 @@ namespace DG.Tweening
     {
         readonly List<(float at, Tween tween)> _items = new List<(float, Tween)>();
         float _end, _lastStart;
-        public Sequence Append(Tween t) { DOTween.Detach(t); _lastStart = _end; _items.Add((_end, t)); _end += t.Duration() * Math.Max(1, t.loops) + t.delay; return this; }
-        public Sequence Join(Tween t) { DOTween.Detach(t); _items.Add((_lastStart, t)); _end = Math.Max(_end, _lastStart + t.Duration() * Math.Max(1, t.loops) + t.delay); return this; }
-        public Sequence AppendInterval(float d) { _lastStart = _end; _end += d; return this; }
-        public Sequence AppendCallback(TweenCallback cb) { var t = new Tweener(null, 0, () => null, (p, s) => { }) { onComplete = cb }; return Append(t); }
-        public Sequence Insert(float at, Tween t) { DOTween.Detach(t); _items.Add((at, t)); _end = Math.Max(_end, at + t.Duration()); return this; }
+        public Sequence Append(Tween t)
+        {
+            DOTween.Detach(t); _lastStart = _end; _items.Add((_end, t)); _end += t.Duration() * Math.Max(1, t.loops); return this;
+        }
+        public Sequence Join(Tween t)
+        {
+            DOTween.Detach(t); _items.Add((_lastStart, t)); _end = Math.Max(_end, _lastStart + t.Duration() * Math.Max(1, t.loops)); return this;
+        }
         public override float Duration() => _end;
-        float _done;
         internal override void Apply(float t, bool forward)
         {
             foreach (var (at, tween) in _items)
@@ -99,19 +97,18 @@ namespace DG.Tweening
                 if (tween.killed || t < at) continue;
                 tween.Update(t - at - (tween.elapsed));
             }
-            _done = t;
         }
-        internal override void Begin() { }
     }
 
     public static class DOTween
     {
         static readonly List<Tween> _tweens = new List<Tween>();
-        static bool _hooked;
 
         internal static T Add<T>(T t) where T : Tween
         {
-            if (!_hooked) { _hooked = true; Engine.OnFrame += Update; }
+            // Hooked anew each time: the engine stand-in's Reset unhooks everything.
+            Engine.OnFrame -= Update;
+            Engine.OnFrame += Update;
             _tweens.Add(t);
             return t;
         }
@@ -127,7 +124,7 @@ namespace DG.Tweening
         }
 
         /// <summary>Forgets every tween (the engine stand-in's scene was reset).</summary>
-        public static void Clear() { _tweens.Clear(); _hooked = false; }
+        public static void Clear() => _tweens.Clear();
         public static Sequence Sequence() => Add(new Sequence());
         public static int Kill(object targetOrId, bool complete = false)
         {
@@ -141,24 +138,17 @@ namespace DG.Tweening
             foreach (var t in hit) { t.Kill(complete); _tweens.Remove(t); }
             return hit.Count;
         }
-        public static int KillAll(bool complete = false) { int n = _tweens.Count; foreach (var t in _tweens.ToList()) t.Kill(complete); _tweens.Clear(); return n; }
         public static Tweener To(DOGetter<float> getter, DOSetter<float> setter, float end, float duration) =>
             Add(new Tweener(null, duration, () => getter(), (p, s) => setter(Mathf.LerpUnclamped((float)s, end, p))));
-        public static Tweener To(DOGetter<Vector3> getter, DOSetter<Vector3> setter, Vector3 end, float duration) =>
-            Add(new Tweener(null, duration, () => getter(), (p, s) => setter(Vector3.LerpUnclamped((Vector3)s, end, p))));
-        /// <summary>How many tweens are running, for a test or the player to read.</summary>
-        public static int ActiveCount => _tweens.Count(t => !t.killed);
     }
-
 
     public static class TweenSettingsExtensions
     {
         public static T SetId<T>(this T t, object id) where T : Tween { t.id = id; return t; }
-        public static T SetLoops<T>(this T t, int loops, LoopType type = LoopType.Restart) where T : Tween { t.loops = loops; t.loopType = type; return t; }
-        public static T SetDelay<T>(this T t, float delay) where T : Tween { t.delay = delay; return t; }
-        public static T SetEase<T>(this T t, Ease ease) where T : Tween => t;
-        public static T SetAutoKill<T>(this T t, bool autoKill = true) where T : Tween => t;
-        public static T SetUpdate<T>(this T t, bool independent) where T : Tween => t;
+        public static T SetLoops<T>(this T t, int loops, LoopType type = LoopType.Restart) where T : Tween
+        {
+            t.loops = loops; t.loopType = type; return t;
+        }
         public static T SetTarget<T>(this T t, object target) where T : Tween { t.target = target; return t; }
         public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween { t.onComplete = action; return t; }
     }
@@ -168,12 +158,13 @@ namespace DG.Tweening
         static Tweener V3(Transform t, float d, Func<Vector3> get, Action<Vector3> set, Vector3 end) =>
             DOTween.Add(new Tweener(t, d, () => get(), (p, s) => set(Vector3.LerpUnclamped((Vector3)s, end, p))));
 
-        public static Tweener DOMove(this Transform t, Vector3 end, float d, bool snapping = false) => V3(t, d, () => t.position, v => t.position = v, end);
-        public static Tweener DOLocalMove(this Transform t, Vector3 end, float d, bool snapping = false) => V3(t, d, () => t.localPosition, v => t.localPosition = v, end);
+        public static Tweener DOMove(this Transform t, Vector3 end, float d, bool snapping = false) =>
+            V3(t, d, () => t.position, v => t.position = v, end);
+        public static Tweener DOLocalMove(this Transform t, Vector3 end, float d, bool snapping = false) =>
+            V3(t, d, () => t.localPosition, v => t.localPosition = v, end);
         public static Tweener DOLocalMoveX(this Transform t, float x, float d, bool snapping = false) =>
-            DOTween.Add(new Tweener(t, d, () => t.localPosition.x, (p, s) => { var v = t.localPosition; v.x = Mathf.LerpUnclamped((float)s, x, p); t.localPosition = v; }));
-        public static Tweener DOLocalMoveY(this Transform t, float y, float d, bool snapping = false) =>
-            DOTween.Add(new Tweener(t, d, () => t.localPosition.y, (p, s) => { var v = t.localPosition; v.y = Mathf.LerpUnclamped((float)s, y, p); t.localPosition = v; }));
+            DOTween.Add(new Tweener(t, d, () => t.localPosition.x,
+                (p, s) => { var v = t.localPosition; v.x = Mathf.LerpUnclamped((float)s, x, p); t.localPosition = v; }));
         public static Tweener DOScale(this Transform t, Vector3 end, float d) => V3(t, d, () => t.localScale, v => t.localScale = v, end);
         public static Tweener DOScale(this Transform t, float end, float d) => DOScale(t, new Vector3(end, end, end), d);
         public static Tweener DOLocalRotateQuaternion(this Transform t, Quaternion end, float d) =>

@@ -1,4 +1,4 @@
-// Stands in for the game's server: the favourites folders (/favorites/...), kept in memory per subject_id and type.
+// Stand-in for the game's server: the favourites folders (/favorites/...), kept in memory per subject_id and type.
 using System.Collections.Generic;
 
 public class Favorites
@@ -146,8 +146,6 @@ public class Favorites
                     return Fail("文件夹不存在");
                 if (target == folder)
                     return Fail("已在该文件夹中");
-                if (target.type != folder.type || target.subject_id != folder.subject_id)
-                    return Fail("不能移动到该文件夹");
                 int id = Routes.Int(fields, "id");
                 Dictionary<string, object> item = folder.items.Find(i => (int)i["id"] == id);
                 if (item == null)

@@ -1,4 +1,4 @@
-// Stands in for the game's file host: any path ending in .png, .gif or .mp3 answers with a tiny file of
+// Stand-in for the game's file host: any path ending in .png, .gif or .mp3 answers with a tiny file of
 // that kind (a 1x1 picture, a 1x1 GIF, one silent MP3 frame).
 using System;
 

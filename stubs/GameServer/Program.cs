@@ -1,4 +1,4 @@
-// Stands in for the game's server: listens on 127.0.0.1 and hands each request's path and fields to Routes.
+// Stand-in for the game's server: listens on 127.0.0.1 and hands each request's path and fields to Routes.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,19 +11,11 @@ public static class Program
 {
     public static int Main(string[] args)
     {
-        int port = 8093;
-        bool log = false;
-        for (int i = 0; i < args.Length; i++)
+        int port;
+        if (args.Length != 1 || !int.TryParse(args[0], out port))
         {
-            if (args[i] == "--port" && i + 1 < args.Length && int.TryParse(args[i + 1], out port))
-                i++;
-            else if (args[i] == "--log")
-                log = true;
-            else if (!int.TryParse(args[i], out port))
-            {
-                Console.Error.WriteLine("usage: GameServer [PORT | --port PORT] [--log]   (PORT 0 picks a free port)");
-                return 2;
-            }
+            Console.Error.WriteLine("usage: GameServer PORT   (PORT 0 picks a free port)");
+            return 2;
         }
 
         HttpListener listener = Listen(ref port);
@@ -36,7 +28,7 @@ public static class Program
             HttpListenerContext context = listener.GetContext();
             try
             {
-                Answer(context, routes, log);
+                Answer(context, routes);
             }
             catch (Exception e)
             {
@@ -79,7 +71,7 @@ public static class Program
         }
     }
 
-    static void Answer(HttpListenerContext context, Routes routes, bool log)
+    static void Answer(HttpListenerContext context, Routes routes)
     {
         HttpListenerRequest request = context.Request;
         string raw = request.RawUrl ?? "/";
@@ -111,9 +103,6 @@ public static class Program
             status = 404;
             reply = "{\"code\":404,\"message\":\"not found\",\"data\":null}";
         }
-        if (log)
-            Console.Error.WriteLine(request.HttpMethod + " " + path + " " + string.Join("&", fields) + " -> " + status + " " + reply);
-
         byte[] bytes = file ?? Encoding.UTF8.GetBytes(reply);
         context.Response.StatusCode = status;
         context.Response.ContentType = contentType ?? "application/json; charset=utf-8";

@@ -1,4 +1,4 @@
-// Stands in for the game's server: the replies to each path, in the envelope {"code","message","data"} the game reads.
+// Stand-in for the game's server: the replies to each path, in the envelope {"code","message","data"} the game reads.
 using System;
 using System.Collections.Generic;
 using System.Text.Encodings.Web;
@@ -11,7 +11,8 @@ public class Routes
     /// <summary>The subjects of the statistics buttons: 数学, 物理, 化学, 奥数.</summary>
     static readonly int[] _subjects = { 2, 8, 9, 11 };
 
-    static readonly string[] _gradeNames = { "一年级", "二年级", "三年级", "四年级", "五年级", "六年级", "七年级", "八年级", "九年级" };
+    static readonly string[] _gradeNames =
+        { "一年级", "二年级", "三年级", "四年级", "五年级", "六年级", "七年级", "八年级", "九年级" };
 
     int _refreshCount;
     readonly HashSet<string> _issued = new HashSet<string>();

@@ -11,9 +11,6 @@ namespace ILRuntime.CLR.TypeSystem
     /// </summary>
     public interface IType
     {
-        Type TypeForCLR { get; }
-
-        string FullName { get; }
     }
 
     /// <summary>
@@ -35,32 +32,6 @@ namespace ILRuntime.CLR.TypeSystem
             this.clrType = clrType;
             this.domain = domain;
             this.hash = hash;
-        }
-
-        public Type TypeForCLR
-        {
-            get { return clrType; }
-        }
-
-        public string FullName
-        {
-            get { return clrType.FullName; }
-        }
-
-        /// <summary>
-        /// Returns the field hash used in FieldReference and StaticFieldReference slots, or -1.
-        /// </summary>
-        public int GetFieldIndex(string name)
-        {
-            FieldInfo[] all = Fields;
-            for (int i = 0; i < all.Length; i++)
-            {
-                if (all[i].Name == name)
-                {
-                    return i;
-                }
-            }
-            return -1;
         }
 
         public object GetFieldValue(int hash, object target)
@@ -100,11 +71,6 @@ namespace ILRuntime.CLR.TypeSystem
             return hash;
         }
 
-        public override bool Equals(object obj)
-        {
-            return ReferenceEquals(this, obj);
-        }
-
         FieldInfo[] Fields
         {
             get
@@ -123,23 +89,11 @@ namespace ILRuntime.CLR.TypeSystem
     /// </summary>
     public class ILType : IType
     {
-        readonly string fullName;
         readonly ILTypeStaticInstance staticInstance;
 
-        public ILType(string fullName, int staticFieldCount)
+        public ILType(int staticFieldCount)
         {
-            this.fullName = fullName;
             staticInstance = new ILTypeStaticInstance(staticFieldCount);
-        }
-
-        public Type TypeForCLR
-        {
-            get { return typeof(ILTypeInstance); }
-        }
-
-        public string FullName
-        {
-            get { return fullName; }
         }
 
         public ILTypeStaticInstance StaticInstance

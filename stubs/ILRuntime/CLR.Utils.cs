@@ -1,8 +1,6 @@
 // Stand-in for ILRuntime (ILRuntime.CLR.Utils): only the members the generated bindings call.
 using System;
 using System.Globalization;
-using ILRuntime.Runtime.Enviorment;
-using ILRuntime.Runtime.Intepreter;
 
 namespace ILRuntime.CLR.Utils
 {
@@ -11,9 +9,7 @@ namespace ILRuntime.CLR.Utils
         /// <summary>
         /// Turns a value read from an interpreter slot into a value of type pt: an int slot value
         /// becomes bool (== 1), char, a smaller or unsigned integer or an enum; numbers are widened
-        /// or narrowed to the primitive asked for; a script instance becomes its CLRInstance and an
-        /// adaptor its ILInstance where only that fits; a delegate is rebound to another delegate
-        /// type with the same signature. Null and anything else pass through unchanged.
+        /// or narrowed to the primitive asked for. Null and anything else pass through unchanged.
         /// </summary>
         public static object CheckCLRTypes(this Type pt, object obj)
         {
@@ -30,11 +26,6 @@ namespace ILRuntime.CLR.Utils
             {
                 pt = nullableOf;
             }
-            if (obj is ILTypeInstance)
-            {
-                ILTypeInstance instance = (ILTypeInstance)obj;
-                return pt != typeof(object) && pt.IsInstanceOfType(instance) ? instance : instance.CLRInstance;
-            }
             if (pt.IsInstanceOfType(obj))
             {
                 return obj;
@@ -46,18 +37,6 @@ namespace ILRuntime.CLR.Utils
             if (pt.IsPrimitive)
             {
                 return ConvertPrimitive(pt, obj);
-            }
-            if (obj is CrossBindingAdaptorType)
-            {
-                ILTypeInstance inner = ((CrossBindingAdaptorType)obj).ILInstance;
-                if (inner != null && pt.IsInstanceOfType(inner))
-                {
-                    return inner;
-                }
-            }
-            if (obj is Delegate && typeof(Delegate).IsAssignableFrom(pt) && pt != typeof(MulticastDelegate))
-            {
-                return Rebind(pt, (Delegate)obj);
             }
             return obj;
         }
@@ -110,20 +89,6 @@ namespace ILRuntime.CLR.Utils
                 case TypeCode.Double: return v;
                 default: return null;
             }
-        }
-
-        static Delegate Rebind(Type pt, Delegate source)
-        {
-            if (pt == typeof(Delegate))
-            {
-                return source;
-            }
-            Delegate result = null;
-            foreach (Delegate single in source.GetInvocationList())
-            {
-                result = Delegate.Combine(result, Delegate.CreateDelegate(pt, single.Target, single.Method));
-            }
-            return result;
         }
     }
 }

@@ -21,7 +21,8 @@ namespace ILRuntime.Runtime.Enviorment
         readonly Dictionary<MethodBase, CLRRedirectionDelegate> redirectMap = new Dictionary<MethodBase, CLRRedirectionDelegate>();
         readonly Dictionary<FieldInfo, CLRFieldGetterDelegate> fieldGetterMap = new Dictionary<FieldInfo, CLRFieldGetterDelegate>();
         readonly Dictionary<FieldInfo, CLRFieldSetterDelegate> fieldSetterMap = new Dictionary<FieldInfo, CLRFieldSetterDelegate>();
-        readonly Dictionary<Type, CLRCreateDefaultInstanceDelegate> createDefaultInstanceMap = new Dictionary<Type, CLRCreateDefaultInstanceDelegate>();
+        readonly Dictionary<Type, CLRCreateDefaultInstanceDelegate> createDefaultInstanceMap =
+            new Dictionary<Type, CLRCreateDefaultInstanceDelegate>();
         readonly Dictionary<Type, CLRCreateArrayInstanceDelegate> createArrayInstanceMap = new Dictionary<Type, CLRCreateArrayInstanceDelegate>();
         readonly Dictionary<Type, IType> typeMap = new Dictionary<Type, IType>();
         readonly List<IType> typesByHash = new List<IType>();
@@ -87,17 +88,14 @@ namespace ILRuntime.Runtime.Enviorment
         /// </summary>
         public IType GetType(Type t)
         {
-            lock (typeMap)
+            IType type;
+            if (!typeMap.TryGetValue(t, out type))
             {
-                IType type;
-                if (!typeMap.TryGetValue(t, out type))
-                {
-                    type = new CLRType(t, this, typesByHash.Count);
-                    typeMap[t] = type;
-                    typesByHash.Add(type);
-                }
-                return type;
+                type = new CLRType(t, this, typesByHash.Count);
+                typeMap[t] = type;
+                typesByHash.Add(type);
             }
+            return type;
         }
 
         /// <summary>
@@ -105,13 +103,11 @@ namespace ILRuntime.Runtime.Enviorment
         /// </summary>
         public IType GetType(int hash)
         {
-            lock (typeMap)
-            {
-                return hash >= 0 && hash < typesByHash.Count ? typesByHash[hash] : null;
-            }
+            return hash >= 0 && hash < typesByHash.Count ? typesByHash[hash] : null;
         }
 
-        /// <summary>Calls a method or constructor through its registered redirection as a script would; (false, null) when none is registered or a parameter is by-ref.</summary>
+        /// <summary>Calls a method or constructor through its registered redirection as a script would;
+        /// (false, null) when none is registered or a parameter is by-ref.</summary>
         public (bool Invoked, object Result) TryInvokeRedirection(MethodBase method, object instance, object[] args)
         {
             if (method == null)
@@ -130,7 +126,8 @@ namespace ILRuntime.Runtime.Enviorment
             }
             if (args.Length != parameters.Length)
             {
-                throw new TargetParameterCountException(method.DeclaringType + "." + method.Name + " takes " + parameters.Length + " arguments, not " + args.Length + ".");
+                throw new TargetParameterCountException(
+                    method.DeclaringType + "." + method.Name + " takes " + parameters.Length + " arguments, not " + args.Length + ".");
             }
             foreach (ParameterInfo parameter in parameters)
             {
@@ -157,14 +154,15 @@ namespace ILRuntime.Runtime.Enviorment
                 {
                     esp = PushArgument(esp, mStack, parameters[i].ParameterType, args[i]);
                 }
-                StackObject* ret = redirection(intp, esp, mStack, new CLRMethod(method), isConstructor);
+                StackObject* ret = redirection(intp, esp, mStack, new CLRMethod(), isConstructor);
                 if (ret == stackBase)
                 {
                     return (true, null);
                 }
                 if (ret != stackBase + 1)
                 {
-                    throw new InvalidOperationException("The redirection for " + method.DeclaringType + "." + method.Name + " returned a stack pointer " + (ret - stackBase) + " slots from the base; expected 0 or 1.");
+                    throw new InvalidOperationException("The redirection for " + method.DeclaringType + "." + method.Name
+                        + " returned a stack pointer " + (ret - stackBase) + " slots from the base; expected 0 or 1.");
                 }
                 Type resultType = isConstructor ? method.DeclaringType : ((MethodInfo)method).ReturnType;
                 return (true, resultType.CheckCLRTypes(StackObject.ToObject(stackBase, this, mStack)));
@@ -182,7 +180,8 @@ namespace ILRuntime.Runtime.Enviorment
             return (true, getter(ref target));
         }
 
-        /// <summary>Writes a field through its registered setter (target by ref, so a boxed struct sees the write); false when none is registered.</summary>
+        /// <summary>Writes a field through its registered setter (target by ref, so a boxed struct sees the write);
+        /// false when none is registered.</summary>
         public bool TrySetFieldValue(FieldInfo field, ref object target, object value)
         {
             CLRFieldSetterDelegate setter = GetFieldSetter(field);
@@ -203,17 +202,6 @@ namespace ILRuntime.Runtime.Enviorment
                 return (false, null);
             }
             return (true, create());
-        }
-
-        /// <summary>Creates an array of size elements of elementType through its registered factory; (false, null) when none is registered.</summary>
-        public (bool Created, Array Instance) TryCreateArrayInstance(Type elementType, int size)
-        {
-            CLRCreateArrayInstanceDelegate create;
-            if (elementType == null || !createArrayInstanceMap.TryGetValue(elementType, out create))
-            {
-                return (false, null);
-            }
-            return (true, (Array)create(size));
         }
 
         internal CLRFieldGetterDelegate GetFieldGetter(FieldInfo field)

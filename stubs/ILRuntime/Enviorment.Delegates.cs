@@ -10,7 +10,8 @@ namespace ILRuntime.Runtime.Enviorment
     /// Handles a call in place of reflection. esp points just past the pushed instance and
     /// arguments; the handler returns the slot after its result, or the first popped slot for void.
     /// </summary>
-    public unsafe delegate StackObject* CLRRedirectionDelegate(ILIntepreter intp, StackObject* esp, IList<object> mStack, CLRMethod method, bool isNewObj);
+    public unsafe delegate StackObject* CLRRedirectionDelegate(
+        ILIntepreter intp, StackObject* esp, IList<object> mStack, CLRMethod method, bool isNewObj);
 
     public delegate object CLRFieldGetterDelegate(ref object target);
 

@@ -33,27 +33,24 @@ namespace ILRuntime.Runtime.Intepreter
         }
 
         /// <summary>
-        /// Releases the managed-stack entry of an Object, FieldReference or ArrayReference slot:
-        /// the top entry is removed, a lower one is cleared so the indices above it stay valid.
-        /// Inline slots own nothing. The slot itself is left as it is.
+        /// Releases the managed-stack entry of an Object slot: the top entry is removed, a lower one
+        /// is cleared so the indices above it stay valid. Inline slots own nothing. The slot itself
+        /// is left as it is.
         /// </summary>
         public void Free(StackObject* esp)
         {
-            switch (esp->ObjectType)
+            if (esp->ObjectType != ObjectTypes.Object)
             {
-                case ObjectTypes.Object:
-                case ObjectTypes.FieldReference:
-                case ObjectTypes.ArrayReference:
-                    int index = esp->Value;
-                    if (index == managedStack.Count - 1)
-                    {
-                        managedStack.RemoveAt(index);
-                    }
-                    else if (index >= 0 && index < managedStack.Count)
-                    {
-                        managedStack[index] = null;
-                    }
-                    break;
+                return;
+            }
+            int index = esp->Value;
+            if (index == managedStack.Count - 1)
+            {
+                managedStack.RemoveAt(index);
+            }
+            else if (index >= 0 && index < managedStack.Count)
+            {
+                managedStack[index] = null;
             }
         }
 
@@ -154,13 +151,11 @@ namespace ILRuntime.Runtime.Intepreter
     }
 
     /// <summary>
-    /// An instance of a script type: its fields by index. CLRInstance is what it stands for on the
-    /// CLR side (itself, or the adaptor when the script type derives from a CLR type).
+    /// An instance of a script type: its fields by index.
     /// </summary>
     public class ILTypeInstance
     {
         readonly object[] fields;
-        object clrInstance;
 
         public ILTypeInstance(int fieldCount)
         {
@@ -171,12 +166,6 @@ namespace ILRuntime.Runtime.Intepreter
         {
             get { return fields[index]; }
             set { fields[index] = value; }
-        }
-
-        public object CLRInstance
-        {
-            get { return clrInstance ?? this; }
-            set { clrInstance = value; }
         }
     }
 

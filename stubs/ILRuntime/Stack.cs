@@ -1,8 +1,6 @@
 // Stand-in for ILRuntime (ILRuntime.Runtime.Stack): only the members the generated bindings call.
 using System;
 using System.Collections.Generic;
-using ILRuntime.CLR.TypeSystem;
-using ILRuntime.Runtime.Intepreter;
 
 namespace ILRuntime.Runtime.Stack
 {
@@ -43,8 +41,9 @@ namespace ILRuntime.Runtime.Stack
         public int ValueLow;
 
         /// <summary>
-        /// Reads a slot back as a CLR object: the inverse of ILIntepreter.PushObject. Integer slots
-        /// come back as a boxed int; callers convert with Type.CheckCLRTypes.
+        /// Reads a slot back as a CLR object: the inverse of ILIntepreter.PushObject (which writes no
+        /// reference slots). Integer slots come back as a boxed int; callers convert with
+        /// Type.CheckCLRTypes.
         /// </summary>
         public static unsafe object ToObject(StackObject* esp, ILRuntime.Runtime.Enviorment.AppDomain appdomain, IList<object> mStack)
         {
@@ -62,28 +61,6 @@ namespace ILRuntime.Runtime.Stack
                     return *(double*)&esp->Value;
                 case ObjectTypes.Object:
                     return mStack[esp->Value];
-                case ObjectTypes.StackObjectReference:
-                    return ToObject(ILIntepreter.GetObjectAndResolveReference(esp), appdomain, mStack);
-                case ObjectTypes.FieldReference:
-                    {
-                        object owner = mStack[esp->Value];
-                        if (owner is ILTypeInstance)
-                        {
-                            return ((ILTypeInstance)owner)[esp->ValueLow];
-                        }
-                        return ((CLRType)appdomain.GetType(owner.GetType())).GetFieldValue(esp->ValueLow, owner);
-                    }
-                case ObjectTypes.StaticFieldReference:
-                    {
-                        IType type = appdomain.GetType(esp->Value);
-                        if (type is ILType)
-                        {
-                            return ((ILType)type).StaticInstance[esp->ValueLow];
-                        }
-                        return ((CLRType)type).GetFieldValue(esp->ValueLow, null);
-                    }
-                case ObjectTypes.ArrayReference:
-                    return ((Array)mStack[esp->Value]).GetValue(esp->ValueLow);
                 default:
                     throw new NotSupportedException("The ILRuntime stand-in cannot read a " + esp->ObjectType + " slot.");
             }

@@ -46,9 +46,12 @@ public class GamePlayer
                 case "open": Open(words[1], words.Count > 2 ? words[2] : null); break;
                 case "click": Pointer.Click(Obj(words[1])); _out.WriteLine("clicked " + words[1]); break;
                 case "toggle": Toggle(words[1]); break;
-                case "type": Obj(words[1]).GetComponent<InputField>().Type(words.Count > 2 ? words[2] : ""); _out.WriteLine("typed into " + words[1]); break;
-                case "drag": Drag(words[1], words[2], words.Skip(3).Select(w => float.Parse(w, System.Globalization.CultureInfo.InvariantCulture)).ToArray()); break;
-                case "wait": Engine.Advance(float.Parse(words[1], System.Globalization.CultureInfo.InvariantCulture)); _out.WriteLine("waited " + words[1] + " s"); break;
+                case "type":
+                    Obj(words[1]).GetComponent<InputField>().Type(words.Count > 2 ? words[2] : "");
+                    _out.WriteLine("typed into " + words[1]);
+                    break;
+                case "drag": Drag(words[1], words[2], words.Skip(3).Select(Number).ToArray()); break;
+                case "wait": Engine.Advance(Number(words[1])); _out.WriteLine("waited " + words[1] + " s"); break;
                 case "show": Show(words.Count == 1 ? _windowRoot?.gameObject : words[1] == "/" ? null : Obj(words[1])); break;
                 case "back": Back(); break;
                 case "call": Call(words[1], words[2], words[3], words.Skip(4).ToList()); break;
@@ -67,6 +70,8 @@ public class GamePlayer
         ReportLogs();
         return true;
     }
+
+    static float Number(string word) => float.Parse(word, System.Globalization.CultureInfo.InvariantCulture);
 
     /// <summary>Words split on blanks; a double-quoted word or JSON value may hold blanks.</summary>
     static List<string> Split(string line)
@@ -133,7 +138,8 @@ public class GamePlayer
             var m = System.Text.RegularExpressions.Regex.Match(part, @"^(.+)\[(\d+)\]$");
             if (t == null) return null;
             t = part.StartsWith("#") ? t.GetChild(int.Parse(part.Substring(1)))
-                : m.Success ? t.Cast<Transform>().Where(c => c.name == m.Groups[1].Value).ElementAtOrDefault(int.Parse(m.Groups[2].Value)) : t.Find(part);
+                : m.Success ? t.Cast<Transform>().Where(c => c.name == m.Groups[1].Value).ElementAtOrDefault(int.Parse(m.Groups[2].Value))
+                : t.Find(part);
         }
         return t;
     }
@@ -160,9 +166,9 @@ public class GamePlayer
 
     void Back()
     {
-        Input.KeysDown.Add(KeyCode.Escape);
+        Input.SetKey(KeyCode.Escape, true);
         Engine.Step();
-        Input.KeysDown.Remove(KeyCode.Escape);
+        Input.SetKey(KeyCode.Escape, false);
         _out.WriteLine("back");
     }
 
@@ -227,16 +233,19 @@ public class GamePlayer
         var typeArgs = GenericArguments(ref method);
         object target = path == "-" ? null : Target(path, type, typeName);
         var flags = BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance);
-        foreach (var m in type.GetMethods(flags).Where(m => m.Name == method && m.GetGenericArguments().Length == typeArgs.Length && m.GetParameters().Length >= args.Count
-                     && m.GetParameters().Skip(args.Count).All(p => p.IsOptional)))
+        foreach (var m in type.GetMethods(flags).Where(m => m.Name == method && m.GetGenericArguments().Length == typeArgs.Length
+                     && m.GetParameters().Length >= args.Count && m.GetParameters().Skip(args.Count).All(p => p.IsOptional)))
         {
             var mi = m.IsGenericMethodDefinition ? m.MakeGenericMethod(typeArgs) : m;
             object[] values;
-            try { values = mi.GetParameters().Select((p, i) => i < args.Count ? Convert(args[i], p.ParameterType, method + "." + p.Name) : p.DefaultValue).ToArray(); }
+            try
+            {
+                values = mi.GetParameters()
+                    .Select((p, i) => i < args.Count ? Convert(args[i], p.ParameterType, method + "." + p.Name) : p.DefaultValue).ToArray();
+            }
             catch (JsonException) { continue; }
             var (viaBinding, result) = Domain.TryInvokeRedirection(mi, target, values);
             if (!viaBinding) result = mi.Invoke(target, values);
-            if (result is System.Collections.IEnumerator e && target is MonoBehaviour mb) mb.StartCoroutine(e);
             if (mi.ReturnType != typeof(void)) _last = result;
             Engine.Step();
             _out.WriteLine((mi.ReturnType == typeof(void) ? "called " + typeName + "." + method : "=> " + Format(result)) + Via(viaBinding));
@@ -271,7 +280,8 @@ public class GamePlayer
     {
         var type = FindType(typeName);
         target = path == "-" ? null : Target(path, type, typeName);
-        return type.GetField(name, BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance)) ?? throw new ArgumentException("no field " + typeName + "." + name);
+        return type.GetField(name, BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance))
+            ?? throw new ArgumentException("no field " + typeName + "." + name);
     }
 
     void Get(string path, string typeName, string name)
@@ -321,7 +331,6 @@ public class GamePlayer
     object Convert(string json, Type type, string name)
     {
         if (typeof(Delegate).IsAssignableFrom(type)) return json == "null" ? null : Printer(type, name);
-        // An engine object is given by its object path.
         if (typeof(UnityEngine.Object).IsAssignableFrom(type) && json != "null")
         {
             var o = Obj(json.StartsWith("\"") ? JsonConvert.DeserializeObject<string>(json) : json);
@@ -336,7 +345,8 @@ public class GamePlayer
         var invoke = delegateType.GetMethod("Invoke");
         var ps = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
         Action<object[]> print = a => _out.WriteLine(name + "(" + string.Join(", ", a.Select(Format)) + ")");
-        Expression body = Expression.Invoke(Expression.Constant(print), Expression.NewArrayInit(typeof(object), ps.Select(p => Expression.Convert(p, typeof(object)))));
+        Expression body = Expression.Invoke(Expression.Constant(print),
+            Expression.NewArrayInit(typeof(object), ps.Select(p => Expression.Convert(p, typeof(object)))));
         if (invoke.ReturnType != typeof(void)) body = Expression.Block(body, Expression.Default(invoke.ReturnType));
         return Expression.Lambda(delegateType, body, ps).Compile();
     }
@@ -350,7 +360,8 @@ public class GamePlayer
             case string s: return JsonConvert.SerializeObject(s);
             case DateTime d: return d.ToString("yyyy-MM-dd HH:mm:ss.fff");
             default:
-                try { return JsonConvert.SerializeObject(o, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore, MaxDepth = 4 }); }
+                var settings = new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore, MaxDepth = 4 };
+                try { return JsonConvert.SerializeObject(o, settings); }
                 catch (Exception) { return o.ToString(); }
         }
     }

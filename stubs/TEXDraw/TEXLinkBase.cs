@@ -1,5 +1,5 @@
 // Stand-in for TEXDraw's TEXLinkBase: each frame it reads the pointer (the press positions while the
-// button is down, the hover position) and samples the status of each link box of its text.
+// button is down, the hover position); as no text is drawn, no link status is sampled.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -11,8 +11,6 @@ public abstract class TEXLinkBase : MonoBehaviour
     protected DrawingContext m_DrawingContext = new DrawingContext();
     protected readonly List<Vector2> input_PressPos = new List<Vector2>();
     protected Vector2 input_HoverPos;
-    /// <summary>Per link: 0 none, 1 hovered, 2 pressed, as last sampled.</summary>
-    public readonly List<int> linkStatus = new List<int>();
 
     /// <summary>The status of a link: 0 none, 1 hovered, 2 pressed.</summary>
     protected abstract int SamplePointerStatus(int linkIdx);
@@ -20,7 +18,6 @@ public abstract class TEXLinkBase : MonoBehaviour
     protected virtual void OnEnable()
     {
         input_PressPos.Clear();
-        linkStatus.Clear();
     }
 
     protected virtual void Update()
@@ -28,7 +25,5 @@ public abstract class TEXLinkBase : MonoBehaviour
         input_PressPos.Clear();
         if (Input.GetMouseButton(0)) input_PressPos.Add(Input.mousePosition);
         input_HoverPos = Input.mousePosition;
-        linkStatus.Clear();
-        for (int i = 0; i < m_DrawingContext.linkBoxRect.Count; i++) linkStatus.Add(SamplePointerStatus(i));
     }
 }

@@ -8,8 +8,6 @@ public class UniGifImage : MonoBehaviour
 {
     /// <summary>The bytes of the GIF loaded last.</summary>
     public byte[] gifBytes;
-    public int width { get; private set; }
-    public int height { get; private set; }
 
     public void SetGifFromUrl(string url, bool autoPlay = true)
     {
@@ -32,8 +30,8 @@ public class UniGifImage : MonoBehaviour
             yield break;
         }
         gifBytes = www.bytes;
-        width = gifBytes.Length >= 10 ? gifBytes[6] | gifBytes[7] << 8 : 0;
-        height = gifBytes.Length >= 10 ? gifBytes[8] | gifBytes[9] << 8 : 0;
+        int width = gifBytes.Length >= 10 ? gifBytes[6] | gifBytes[7] << 8 : 0;
+        int height = gifBytes.Length >= 10 ? gifBytes[8] | gifBytes[9] << 8 : 0;
         action?.Invoke(id, width, height);
     }
 }

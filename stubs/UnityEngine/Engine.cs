@@ -13,25 +13,26 @@ namespace UnityEngine
     {
         internal static readonly List<Transform> Roots = new List<Transform>();
         static readonly List<Coroutine> _coroutines = new List<Coroutine>();
-        static readonly List<Scheduled> _scheduled = new List<Scheduled>();
+        static readonly List<Invoked> _invoked = new List<Invoked>();
         static readonly List<Object> _toDestroy = new List<Object>();
         /// <summary>Runs once a frame after Update and the coroutines (tweens hook in here).</summary>
         public static event Action OnFrame;
 
-        class Scheduled { public float at; public float repeat; public MonoBehaviour owner; public string method; public Action action; }
+        class Invoked { public float at; public MonoBehaviour owner; public string method; }
         sealed class NextFrame : YieldInstruction
         {
             readonly int _frame = Time.frameCount + 1;
             internal override bool KeepWaiting => Time.frameCount < _frame;
         }
 
-        /// <summary>Empties the scene and sets time back to zero.</summary>
+        /// <summary>Empties the scene, sets time back to zero and reseeds Random.</summary>
         public static void Reset()
         {
             foreach (var r in Roots.ToList()) DestroyNow(r.gameObject);
-            Roots.Clear(); _coroutines.Clear(); _scheduled.Clear(); _toDestroy.Clear();
+            Roots.Clear(); _coroutines.Clear(); _invoked.Clear(); _toDestroy.Clear();
             OnFrame = null;
             Time.Reset();
+            Random.InitState(12345);
             Placeholders.Reset();
         }
 
@@ -41,23 +42,26 @@ namespace UnityEngine
             Time.Tick();
             var behaviours = AllObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList();
             foreach (var b in behaviours)
-                if (!b.started && b.enabled && !b.destroyed && b.gameObject.activeInHierarchy) { b.started = true; Call(b, "Start", null); }
+                if (!b.started && Runs(b)) { b.started = true; Call(b, "Start", null); }
             foreach (var b in behaviours)
-                if (b.enabled && !b.destroyed && b.gameObject.activeInHierarchy) Call(b, "Update", null);
-            foreach (var s in _scheduled.Where(s => s.at <= Time.time + 1e-4f).ToList())
+                if (b.started && Runs(b)) Call(b, "Update", null);
+            foreach (var s in _invoked.Where(s => s.at <= Time.time + 1e-4f).ToList())
             {
-                if (s.repeat > 0) s.at += s.repeat; else _scheduled.Remove(s);
-                if (s.action != null) s.action();
-                else if (s.owner && s.owner.gameObject.activeInHierarchy) Call(s.owner, s.method, null);
+                _invoked.Remove(s);
+                if (s.owner && s.owner.gameObject.activeInHierarchy) Call(s.owner, s.method, null);
             }
             HitTest.UpdateTriggers();
-            foreach (var c in _coroutines.ToList()) Advance(c);
+            foreach (var c in _coroutines.ToList()) Resume(c);
             _coroutines.RemoveAll(c => c.done);
             OnFrame?.Invoke();
             foreach (var b in behaviours)
-                if (b.enabled && !b.destroyed && b.gameObject.activeInHierarchy) Call(b, "LateUpdate", null);
+                if (b.started && Runs(b)) Call(b, "LateUpdate", null);
+            foreach (var c in _coroutines.Where(c => c.waitingOn is WaitForEndOfFrame).ToList()) { c.waitingOn = null; Resume(c); }
+            _coroutines.RemoveAll(c => c.done);
             Flush();
         }
+
+        static bool Runs(Behaviour b) => b.enabled && b.gameObject.activeInHierarchy;
 
         /// <summary>Advances game time by whole frames.</summary>
         public static void Advance(float seconds)
@@ -78,7 +82,6 @@ namespace UnityEngine
         }
 
         internal static void QueueDestroy(Object o) { if (!_toDestroy.Contains(o)) _toDestroy.Add(o); }
-        internal static void Schedule(float t, Action a) => _scheduled.Add(new Scheduled { at = Time.time + t, action = a });
 
         internal static void DestroyNow(Object o)
         {
@@ -97,7 +100,7 @@ namespace UnityEngine
                 }
                 if (g.transform.parent != null) g.transform.parent.children.Remove(g.transform);
                 Roots.Remove(g.transform);
-                _coroutines.RemoveAll(c => c.owner.destroyed);
+                Stop(c => c.owner.destroyed);
             }
             else if (o is Transform t) DestroyNow(t.gameObject);
             else if (o is Component c)
@@ -110,7 +113,7 @@ namespace UnityEngine
                 }
                 c.destroyed = true;
                 c.gameObject.components.Remove(c);
-                _coroutines.RemoveAll(k => k.owner == (object)c);
+                Stop(k => k.owner == (object)c);
             }
             else if (o != null) o.destroyed = true;
         }
@@ -120,7 +123,7 @@ namespace UnityEngine
         internal static bool IsRoot(Transform t) => Roots.Contains(t);
 
         /// <summary>Every object in the scene, parents before children, in sibling order.</summary>
-        public static IEnumerable<GameObject> AllObjects() => Roots.ToList().SelectMany(r => r.SelfAndDescendants()).Select(t => t.gameObject).Where(g => !g.destroyed);
+        public static IEnumerable<GameObject> AllObjects() => Roots.ToList().SelectMany(r => r.SelfAndDescendants()).Select(t => t.gameObject);
 
         /// <summary>An active object by name, or by path from a root object with a leading "/".</summary>
         public static GameObject Find(string name)
@@ -149,18 +152,22 @@ namespace UnityEngine
         static void Wake(Behaviour b)
         {
             if (!b.awoken) { b.awoken = true; Call(b, "Awake", null); }
-            if (b.enabled && !b.enabledCalled && !b.destroyed && b.gameObject.activeInHierarchy) { b.enabledCalled = true; Call(b, "OnEnable", null); }
+            if (b.enabled && !b.enabledCalled && !b.destroyed && b.gameObject.activeInHierarchy)
+            {
+                b.enabledCalled = true;
+                Call(b, "OnEnable", null);
+            }
         }
 
         internal static void HierarchyActiveChanged(GameObject g, bool active)
         {
             foreach (var c in g.components.ToList())
             {
-                if (!(c is Behaviour b) || b.destroyed) continue;
+                if (!(c is Behaviour b)) continue;
                 if (active) Wake(b);
                 else if (b.enabledCalled) { b.enabledCalled = false; Call(b, "OnDisable", null); }
             }
-            if (!active) _coroutines.RemoveAll(k => k.owner.gameObject == g);
+            if (!active) Stop(k => k.owner.gameObject == g);
             foreach (var child in g.transform.children.ToList())
                 if (child.gameObject.activeSelf) HierarchyActiveChanged(child.gameObject, active);
         }
@@ -190,7 +197,8 @@ namespace UnityEngine
             try
             {
                 var result = m.Invoke(target, m.GetParameters().Length == 1 ? new[] { arg } : null);
-                if (result is IEnumerator e && m.ReturnType == typeof(IEnumerator) && method == "Start" && target is MonoBehaviour mb) mb.StartCoroutine(e);
+                if (result is IEnumerator e && m.ReturnType == typeof(IEnumerator) && method == "Start" && target is MonoBehaviour mb)
+                    mb.StartCoroutine(e);
                 return result;
             }
             catch (TargetInvocationException ex) { Debug.LogException(ex.InnerException); return null; }
@@ -206,11 +214,11 @@ namespace UnityEngine
             }
             var c = new Coroutine(owner, routine);
             _coroutines.Add(c);
-            Advance(c);
+            Resume(c);
             return c;
         }
 
-        static void Advance(Coroutine c)
+        static void Resume(Coroutine c)
         {
             while (!c.done)
             {
@@ -230,6 +238,7 @@ namespace UnityEngine
                 switch (top.Current)
                 {
                     case WaitForSeconds w: w.until = Time.time + w.seconds; c.waitingOn = w; break;
+                    case WaitForEndOfFrame e: c.waitingOn = e; return;
                     case CustomYieldInstruction k: c.waitingOn = k; break;
                     case Coroutine other: c.waitingOn = other; break;
                     case AsyncOperation op: c.waitingOn = op; break;
@@ -239,36 +248,23 @@ namespace UnityEngine
             }
         }
 
-        internal static void StopCoroutine(MonoBehaviour owner, object routine)
+        /// <summary>Stops the coroutines that match: they are not resumed again, not even in the frame under way.</summary>
+        static void Stop(Func<Coroutine, bool> match)
         {
-            foreach (var c in _coroutines.Where(c => c.owner == owner && (c == routine || c.root == routine)).ToList()) { c.done = true; _coroutines.Remove(c); }
+            foreach (var c in _coroutines.Where(match).ToList()) { c.done = true; _coroutines.Remove(c); }
         }
-        internal static void StopCoroutine(MonoBehaviour owner, string method)
-        {
-            foreach (var c in _coroutines.Where(c => c.owner == owner && c.root.GetType().Name.Contains("<" + method + ">")).ToList()) { c.done = true; _coroutines.Remove(c); }
-        }
-        internal static void StopAllCoroutines(MonoBehaviour owner)
-        {
-            foreach (var c in _coroutines.Where(c => c.owner == owner).ToList()) { c.done = true; _coroutines.Remove(c); }
-        }
+        internal static void StopCoroutine(MonoBehaviour owner, object routine) => Stop(c => c.owner == owner && (c == routine || c.root == routine));
+        internal static void StopAllCoroutines(MonoBehaviour owner) => Stop(c => c.owner == owner);
 
-        internal static void Invoke(MonoBehaviour owner, string method, float time, float repeat) =>
-            _scheduled.Add(new Scheduled { at = Time.time + time, repeat = repeat, owner = owner, method = method });
-        internal static void CancelInvoke(MonoBehaviour owner, string method) => _scheduled.RemoveAll(s => s.owner == owner && (method == null || s.method == method));
-        internal static bool IsInvoking(MonoBehaviour owner, string method) => _scheduled.Any(s => s.owner == owner && s.method == method);
+        internal static void Invoke(MonoBehaviour owner, string method, float time) =>
+            _invoked.Add(new Invoked { at = Time.time + time, owner = owner, method = method });
     }
 
     public static class Time
     {
         public static float deltaTime => 0.02f;
-        public static float unscaledDeltaTime => 0.02f;
-        public static float fixedDeltaTime => 0.02f;
-        public static float timeScale = 1;
         public static int frameCount { get; private set; }
         public static float time => frameCount * deltaTime;
-        public static float unscaledTime => time;
-        public static float timeSinceLevelLoad => time;
-        public static float realtimeSinceStartup => time;
         internal static void Tick() => frameCount++;
         internal static void Reset() => frameCount = 0;
     }

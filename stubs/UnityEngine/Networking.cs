@@ -1,5 +1,5 @@
 // Stand-in for Unity's web requests (UnityEngine.Networking's UnityWebRequest and download handlers,
-// UnityEngine's WWW and WWWForm): real HTTP sent with HttpClient. The setting GAME_SERVER (an
+// UnityEngine's WWW): real HTTP sent with HttpClient. The setting GAME_SERVER (an
 // environment variable such as http://127.0.0.1:8093) takes the place of the scheme and host of every
 // URL; without it a request fails as it does offline. A request completes in the frame after the one
 // that sent it, like any wait of a coroutine: that frame waits for the reply.
@@ -14,7 +14,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-    public enum AudioType { UNKNOWN = 0, MPEG = 13 }
+    public enum AudioType { MPEG = 13 }
 
     /// <summary>One HTTP exchange: sent when made, its outcome taken in a later frame.</summary>
     internal class WebTransfer
@@ -73,18 +73,16 @@ namespace UnityEngine
         internal string Error => networkError ?? (responseCode >= 400 ? "HTTP/1.1 " + responseCode + " " + reason : null);
     }
 
-    public class WWW : CustomYieldInstruction, IDisposable
+    public class WWW : CustomYieldInstruction
     {
         readonly WebTransfer _transfer;
-        public WWW(string url) { this.url = url; _transfer = new WebTransfer("GET", url, null, 0); }
-        public string url { get; }
+        public WWW(string url) { _transfer = new WebTransfer("GET", url, null, 0); }
         public bool isDone => _transfer.IsDone;
         public override bool keepWaiting => !isDone;
         public string error => isDone ? _transfer.Error : null;
         public byte[] bytes => _transfer.data;
         /// <summary>A blank clip: the sound is not decoded.</summary>
         public AudioClip GetAudioClip(bool threeD, bool stream, AudioType audioType) => new AudioClip();
-        public void Dispose() { }
     }
 }
 
@@ -127,12 +125,11 @@ namespace UnityEngine.Networking
         public override bool isDone => webRequest.isDone;
     }
 
-    public class DownloadHandler : IDisposable
+    public class DownloadHandler
     {
         internal WebTransfer transfer;
         public byte[] data => transfer?.data ?? new byte[0];
         public string text => Encoding.UTF8.GetString(data);
-        public void Dispose() { }
     }
 
     public class DownloadHandlerBuffer : DownloadHandler { }

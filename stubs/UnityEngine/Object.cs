@@ -16,7 +16,6 @@ namespace UnityEngine
         internal bool destroyed;
 
         public virtual string name { get => _name; set => _name = value ?? ""; }
-        public int GetInstanceID() => _id;
         public override string ToString() => name + " (" + GetType().Name + ")";
 
         static bool IsNull(Object o) => ReferenceEquals(o, null) || o.destroyed;
@@ -28,25 +27,9 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original) where T : Object => (T)Cloner.Clone(original, null);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Cloner.Clone(original, parent);
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Cloner.Clone(original, parent);
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            var clone = (T)Cloner.Clone(original, null);
-            Cloner.GameObjectOf(clone).transform.position = position;
-            return clone;
-        }
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
-        {
-            var clone = (T)Cloner.Clone(original, parent);
-            Cloner.GameObjectOf(clone).transform.position = position;
-            return clone;
-        }
         public static void Destroy(Object obj) { if (obj) Engine.QueueDestroy(obj); }
-        public static void Destroy(Object obj, float t) { if (obj) Engine.Schedule(t, () => Destroy(obj)); }
-        public static void DestroyImmediate(Object obj) { if (obj) Engine.DestroyNow(obj); }
-        public static void DontDestroyOnLoad(Object obj) { }
-        public static T FindObjectOfType<T>() where T : Object => Engine.AllObjects().SelectMany(g => g.components).OfType<T>().FirstOrDefault();
-        public static T[] FindObjectsOfType<T>() where T : Object => Engine.AllObjects().SelectMany(g => g.components).OfType<T>().ToArray();
+        public static T FindObjectOfType<T>() where T : Object =>
+            Engine.AllObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<T>().FirstOrDefault();
     }
 
     public sealed class GameObject : Object
@@ -56,16 +39,14 @@ namespace UnityEngine
         /// <summary>A blank stand-in for prefab content: missing children and components appear as they are asked for.</summary>
         internal bool placeholder;
         public string tag = "Untagged";
-        public int layer;
 
         public GameObject() : this("New Game Object") { }
-        public GameObject(string name, params Type[] components)
+        public GameObject(string name)
         {
             this.name = name;
             var t = new RectTransform();
             t.Attach(this);
             Engine.AddRoot(t);
-            foreach (var c in components) AddComponent(c);
         }
         internal GameObject(string name, bool placeholder)
         {
@@ -77,8 +58,8 @@ namespace UnityEngine
         public Transform transform => (Transform)components[0];
         public GameObject gameObject => this;
         public bool activeSelf => _activeSelf;
-        public bool activeInHierarchy => _activeSelf && (transform.parent == null ? Engine.IsRoot(transform) : transform.parent.gameObject.activeInHierarchy);
-        public bool CompareTag(string t) => tag == t;
+        public bool activeInHierarchy =>
+            _activeSelf && (transform.parent == null ? Engine.IsRoot(transform) : transform.parent.gameObject.activeInHierarchy);
 
         public void SetActive(bool value)
         {
@@ -110,23 +91,17 @@ namespace UnityEngine
 
         public Component GetComponent(Type type)
         {
-            foreach (var c in components) if (type.IsInstanceOfType(c) && !c.destroyed) return c;
-            if (placeholder && typeof(Component).IsAssignableFrom(type) && Concrete(type) is Type t && !Placeholders.Lacks(this, t)) return AddComponent(t);
+            foreach (var c in components) if (type.IsInstanceOfType(c)) return c;
+            if (placeholder && typeof(Component).IsAssignableFrom(type) && Concrete(type) is Type t && !Placeholders.Lacks(this, t))
+                return AddComponent(t);
             return null;
         }
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
-        public Component GetComponent(string type) => components.FirstOrDefault(c => c.GetType().Name == type);
-        public bool TryGetComponent<T>(out T component) { component = (T)(object)components.FirstOrDefault(c => c is T && !c.destroyed); return component != null; }
-        public T[] GetComponents<T>() => components.Where(c => !c.destroyed).OfType<T>().ToArray();
-        public T GetComponentInChildren<T>(bool includeInactive = false) => transform.GetComponentInChildren<T>(includeInactive);
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => transform.GetComponentsInChildren<T>(includeInactive);
-        public T GetComponentInParent<T>() => transform.GetComponentInParent<T>();
+        public T[] GetComponents<T>() => components.OfType<T>().ToArray();
 
         public void SendMessage(string method, object value = null) { foreach (var c in components.ToArray()) Engine.Call(c, method, value); }
 
         public static GameObject Find(string name) => Engine.Find(name);
-        public static GameObject FindWithTag(string tag) => Engine.AllObjects().FirstOrDefault(g => g.tag == tag && g.activeInHierarchy);
-        public static GameObject[] FindGameObjectsWithTag(string tag) => Engine.AllObjects().Where(g => g.tag == tag && g.activeInHierarchy).ToArray();
     }
 
     public class Component : Object
@@ -136,14 +111,8 @@ namespace UnityEngine
         public GameObject gameObject => _gameObject;
         public Transform transform => _gameObject?.transform;
         public override string name { get => _gameObject?.name; set { if (_gameObject != null) _gameObject.name = value; } }
-        public string tag { get => _gameObject.tag; set => _gameObject.tag = value; }
-        public bool CompareTag(string t) => _gameObject.tag == t;
         public T GetComponent<T>() => _gameObject.GetComponent<T>();
         public Component GetComponent(Type type) => _gameObject.GetComponent(type);
-        public bool TryGetComponent<T>(out T component) => _gameObject.TryGetComponent(out component);
-        public T[] GetComponents<T>() => _gameObject.GetComponents<T>();
-        public T GetComponentInChildren<T>(bool includeInactive = false) => transform.GetComponentInChildren<T>(includeInactive);
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => transform.GetComponentsInChildren<T>(includeInactive);
         public T GetComponentInParent<T>() => transform.GetComponentInParent<T>();
         public void SendMessage(string method, object value = null) => _gameObject.SendMessage(method, value);
     }
@@ -168,17 +137,10 @@ namespace UnityEngine
     public class MonoBehaviour : Behaviour
     {
         public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
-        public Coroutine StartCoroutine(string method) => Engine.StartCoroutine(this, (IEnumerator)Engine.Call(this, method, null));
         public void StopCoroutine(IEnumerator routine) => Engine.StopCoroutine(this, routine);
         public void StopCoroutine(Coroutine routine) => Engine.StopCoroutine(this, routine);
-        public void StopCoroutine(string method) => Engine.StopCoroutine(this, method);
         public void StopAllCoroutines() => Engine.StopAllCoroutines(this);
-        public void Invoke(string method, float time) => Engine.Invoke(this, method, time, -1);
-        public void InvokeRepeating(string method, float time, float repeatRate) => Engine.Invoke(this, method, time, repeatRate);
-        public void CancelInvoke() => Engine.CancelInvoke(this, null);
-        public void CancelInvoke(string method) => Engine.CancelInvoke(this, method);
-        public bool IsInvoking(string method) => Engine.IsInvoking(this, method);
-        public static void print(object message) => Debug.Log(message);
+        public void Invoke(string method, float time) => Engine.Invoke(this, method, time);
     }
 
     public sealed class Coroutine : YieldInstruction
@@ -200,50 +162,26 @@ namespace UnityEngine
     public sealed class WaitForSeconds : YieldInstruction
     {
         internal readonly float seconds;
-        internal float until = -1;
+        /// <summary>The time the wait ends, set when a coroutine yields it.</summary>
+        internal float until;
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
-        internal override bool KeepWaiting { get { if (until < 0) until = Time.time + seconds; return Time.time + 1e-4f < until; } }
+        internal override bool KeepWaiting => Time.time + 1e-4f < until;
     }
 
-    public class WaitForSecondsRealtime : CustomYieldInstruction
+    /// <summary>Resumed by the pass at the end of the frame (after LateUpdate), not by the frame's coroutine pass.</summary>
+    public sealed class WaitForEndOfFrame : YieldInstruction
     {
-        readonly float _until;
-        public WaitForSecondsRealtime(float seconds) { _until = Time.realtimeSinceStartup + seconds; }
-        public override bool keepWaiting => Time.realtimeSinceStartup + 1e-4f < _until;
+        internal override bool KeepWaiting => true;
     }
 
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
-
-    public abstract class CustomYieldInstruction : IEnumerator
+    public abstract class CustomYieldInstruction
     {
         public abstract bool keepWaiting { get; }
-        public object Current => null;
-        public bool MoveNext() => keepWaiting;
-        public void Reset() { }
-    }
-
-    public sealed class WaitUntil : CustomYieldInstruction
-    {
-        readonly Func<bool> _predicate;
-        public WaitUntil(Func<bool> predicate) { _predicate = predicate; }
-        public override bool keepWaiting => !_predicate();
-    }
-
-    public sealed class WaitWhile : CustomYieldInstruction
-    {
-        readonly Func<bool> _predicate;
-        public WaitWhile(Func<bool> predicate) { _predicate = predicate; }
-        public override bool keepWaiting => _predicate();
     }
 
     public class AsyncOperation : YieldInstruction
     {
-        public virtual bool isDone { get; internal set; } = true;
-        public float progress => isDone ? 1 : 0;
-        public bool allowSceneActivation { get; set; } = true;
-        public event Action<AsyncOperation> completed;
-        internal void Complete() { isDone = true; completed?.Invoke(this); }
+        public virtual bool isDone => true;
         internal override bool KeepWaiting => !isDone;
     }
 }

@@ -60,7 +60,7 @@ namespace UnityEngine
         {
             if (d["RectTransform"]?["sizeDelta"] is JArray size)
             {
-                // A bigger object gets room of its own, below the others.
+                // An object given a size gets room of its own, below the others.
                 ((RectTransform)t).sizeDelta = new Vector2((float)size[0], (float)size[1]);
                 t.position = new Vector3(++_rooms * 1000f, -1000f, 0);
             }
@@ -73,12 +73,13 @@ namespace UnityEngine
                 .SelectMany(a => a.GetTypes()).First(t => t.Name == name && typeof(Component).IsAssignableFrom(t));
 
         /// <summary>Whether the prefab's data file says that the object has no component of this type.</summary>
-        internal static bool Lacks(GameObject go, Type t) => _data.TryGetValue(go, out var d) && d.TryGetValue(t.Name, out var v) && v.Type == JTokenType.Null;
+        internal static bool Lacks(GameObject go, Type t) =>
+            _data.TryGetValue(go, out var d) && d.TryGetValue(t.Name, out var v) && v.Type == JTokenType.Null;
 
-        /// <summary>Whether the prefab's data file says that the object has no child of that name.</summary>
         static string PrefabPath(Transform t) =>
             t.parent != null && t.parent.gameObject.placeholder ? PrefabPath(t.parent) + "/" + t.name : t.name;
 
+        /// <summary>Whether the prefab's data file says that the object has no child of that name.</summary>
         internal static bool Lacks(Transform parent, string child) => _lacking.Contains(PrefabPath(parent) + "/" + child);
 
         static Transform Find(Transform root, string path) => path == "." ? root : root.Find(path);
@@ -126,8 +127,13 @@ namespace UnityEngine
         static object Blanks(FieldInfo f, int n, Transform parent) =>
             Collection(f.FieldType, Enumerable.Range(0, n).Select(i => Make(ElementType(f.FieldType), f.Name + i, parent)));
 
-        /// <summary>A new scene numbers its placeholders from the start again.</summary>
-        internal static void Reset() => _count = _rooms = 0;
+        /// <summary>A new scene numbers its placeholders from the start again and forgets the data of the last one's prefabs.</summary>
+        internal static void Reset()
+        {
+            _count = _rooms = 0;
+            _data.Clear();
+            _lacking.Clear();
+        }
 
         /// <summary>Whether the object stands in for prefab content.</summary>
         public static bool IsPlaceholder(GameObject go) => go.placeholder;
@@ -149,7 +155,7 @@ namespace UnityEngine
 
         internal static void EnsureChildren(Transform t, int count)
         {
-            while (t.children.Count(c => !c.destroyed) < count) Create(t.children.Count.ToString(), t);
+            while (t.children.Count < count) Create(t.children.Count.ToString(), t);
         }
 
         static bool Serialized(FieldInfo f) =>
@@ -189,7 +195,7 @@ namespace UnityEngine
 
         /// <summary>The child of that name the prefab already shows, else a new one: a field and a path name the same object.</summary>
         static Transform Child(string name, Transform parent) =>
-            parent.children.FirstOrDefault(c => c.name == name && !c.destroyed) ?? Create(name, parent);
+            parent.children.FirstOrDefault(c => c.name == name) ?? Create(name, parent);
 
         static object Make(Type t, string name, Transform parent)
         {
@@ -226,27 +232,31 @@ namespace UnityEngine
             root.name = src.name + "(Clone)";
             foreach (var pair in map.ToList())
                 if (pair.Key is Component from && !(from is Transform)) CopyFields(from, pair.Value, map);
+            // Placed before it wakes, as Instantiate does.
+            bool active = root.activeSelf;
+            root.SetActive(false);
             if (parent != null) root.transform.SetParent(parent, false);
-            else { Engine.AddRoot(root.transform); if (root.activeInHierarchy) Engine.HierarchyActiveChanged(root, true); }
+            else Engine.AddRoot(root.transform);
             if (src.placeholder) Placeholders.Place(root.transform);
+            root.SetActive(active);
             return map[original];
         }
 
         static GameObject Build(GameObject src, Dictionary<Object, Object> map)
         {
-            var go = new GameObject(src.name, src.placeholder) { tag = src.tag, layer = src.layer };
+            var go = new GameObject(src.name, src.placeholder) { tag = src.tag };
             if (!src.activeSelf) go.SetActive(false);
             var ts = (RectTransform)src.transform; var td = (RectTransform)go.transform;
             td.localPosition = ts.localPosition; td.localScale = ts.localScale; td.localRotation = ts.localRotation;
             td.sizeDelta = ts.sizeDelta; td.pivot = ts.pivot;
             map[src] = go; map[ts] = td;
-            foreach (var c in src.components.Skip(1).Where(c => !c.destroyed))
+            foreach (var c in src.components.Skip(1))
             {
                 var copy = (Component)Activator.CreateInstance(c.GetType(), true);
                 copy.Attach(go);
                 map[c] = copy;
             }
-            foreach (var child in ts.children.Where(c => !c.destroyed))
+            foreach (var child in ts.children)
             {
                 var cc = Build(child.gameObject, map);
                 cc.transform.SetParent(td, false);

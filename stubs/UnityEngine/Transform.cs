@@ -15,8 +15,7 @@ namespace UnityEngine
         Vector3 _localScale = Vector3.one;
         Quaternion _localRotation = Quaternion.identity;
 
-        public Transform parent { get => _parent; set => SetParent(value, true); }
-        public Transform root => _parent == null ? this : _parent.root;
+        public Transform parent => _parent;
         public int childCount => children.Count;
         public Transform GetChild(int index)
         {
@@ -32,14 +31,13 @@ namespace UnityEngine
             foreach (var part in path.Split('/'))
             {
                 if (part.Length == 0) continue;
-                var next = t.children.FirstOrDefault(c => c.name == part && !c.destroyed);
+                var next = t.children.FirstOrDefault(c => c.name == part);
                 if (next == null && t.gameObject.placeholder && !Placeholders.Lacks(t, part)) next = Placeholders.Create(part, t);
                 if (next == null) return null;
                 t = next;
             }
             return t;
         }
-        public Transform FindChild(string path) => Find(path);
 
         public void SetParent(Transform p) => SetParent(p, true);
         public void SetParent(Transform p, bool worldPositionStays)
@@ -64,16 +62,11 @@ namespace UnityEngine
 
         List<Transform> Siblings => _parent != null ? _parent.children : Engine.Roots;
         public int GetSiblingIndex() => Siblings.IndexOf(this);
-        public void SetSiblingIndex(int index) { var s = Siblings; s.Remove(this); s.Insert(Math.Max(0, Math.Min(index, s.Count)), this); }
         public void SetAsLastSibling() { var s = Siblings; s.Remove(this); s.Add(this); }
-        public void SetAsFirstSibling() { var s = Siblings; s.Remove(this); s.Insert(0, this); }
-        public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t._parent) if (t == p) return true; return false; }
-        public void DetachChildren() { foreach (var c in children.ToList()) c.SetParent(null); }
 
         public Vector3 localPosition { get => _localPosition; set => _localPosition = value; }
         public Vector3 localScale { get => _localScale; set => _localScale = value; }
         public Quaternion localRotation { get => _localRotation; set => _localRotation = value; }
-        public Vector3 localEulerAngles { get => _localRotation.eulerAngles; set => _localRotation = Quaternion.Euler(value); }
         public Vector3 lossyScale => _parent == null ? _localScale : Vector3.Scale(_parent.lossyScale, _localScale);
         public Vector3 position
         {
@@ -88,16 +81,11 @@ namespace UnityEngine
         }
         public Quaternion rotation { get => _parent == null ? _localRotation : _parent.rotation * _localRotation; set => _localRotation = value; }
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-        public Vector3 up => Vector3.up;
-        public Vector3 right => Vector3.right;
-        public Vector3 forward => Vector3.forward;
-        public void Translate(Vector3 d) => position += d;
-        public void Translate(float x, float y, float z) => position += new Vector3(x, y, z);
-        public void Rotate(Vector3 e) => _localRotation = _localRotation * Quaternion.Euler(e);
-        public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z));
-        public void LookAt(Transform t) { }
-        public Vector3 TransformPoint(Vector3 p) => position + Vector3.Scale(lossyScale, p);
-        public Vector3 InverseTransformPoint(Vector3 p) { var s = lossyScale; var d = p - position; return new Vector3(Div(d.x, s.x), Div(d.y, s.y), Div(d.z, s.z)); }
+        public Vector3 InverseTransformPoint(Vector3 p)
+        {
+            var s = lossyScale; var d = p - position;
+            return new Vector3(Div(d.x, s.x), Div(d.y, s.y), Div(d.z, s.z));
+        }
 
         internal IEnumerable<Transform> SelfAndDescendants()
         {
@@ -106,24 +94,21 @@ namespace UnityEngine
                 foreach (var d in c.SelfAndDescendants()) yield return d;
         }
 
-        public new T GetComponentInChildren<T>(bool includeInactive = false)
+        public T GetComponentInChildren<T>(bool includeInactive = false)
         {
             foreach (var t in SelfAndDescendants())
             {
                 if (!includeInactive && !t.gameObject.activeInHierarchy) continue;
-                var c = t.gameObject.components.Where(k => !k.destroyed).OfType<T>().FirstOrDefault();
+                var c = t.gameObject.components.OfType<T>().FirstOrDefault();
                 if (c != null) return c;
             }
             return gameObject.placeholder && GameObject.Concrete(typeof(T)) != null ? gameObject.GetComponent<T>() : default;
         }
-        public new T[] GetComponentsInChildren<T>(bool includeInactive = false) =>
-            SelfAndDescendants().Where(t => includeInactive || t.gameObject.activeInHierarchy)
-                .SelectMany(t => t.gameObject.components.Where(k => !k.destroyed).OfType<T>()).ToArray();
         public new T GetComponentInParent<T>()
         {
             for (var t = this; t != null; t = t._parent)
             {
-                var c = t.gameObject.components.Where(k => !k.destroyed).OfType<T>().FirstOrDefault();
+                var c = t.gameObject.components.OfType<T>().FirstOrDefault();
                 if (c != null) return c;
             }
             return default;
@@ -134,14 +119,9 @@ namespace UnityEngine
     {
         public Vector2 sizeDelta = new Vector2(100, 100);
         public Vector2 pivot = new Vector2(0.5f, 0.5f);
-        public Vector2 anchorMin = new Vector2(0.5f, 0.5f);
         public Vector2 anchorMax = new Vector2(0.5f, 0.5f);
         public Vector2 anchoredPosition { get => localPosition; set => localPosition = new Vector3(value.x, value.y, localPosition.z); }
-        public Vector3 anchoredPosition3D { get => localPosition; set => localPosition = value; }
-        public Vector2 offsetMin { get => anchoredPosition - Vector2.Scale(sizeDelta, pivot); set { } }
-        public Vector2 offsetMax { get => anchoredPosition + Vector2.Scale(sizeDelta, Vector2.one - pivot); set { } }
         public Rect rect => new Rect(-sizeDelta.x * pivot.x, -sizeDelta.y * pivot.y, sizeDelta.x, sizeDelta.y);
-        public void SetSizeWithCurrentAnchors(Axis axis, float size) { if (axis == Axis.Horizontal) sizeDelta.x = size; else sizeDelta.y = size; }
         public void GetWorldCorners(Vector3[] corners)
         {
             var r = rect; var s = lossyScale; var p = position;
@@ -157,9 +137,7 @@ namespace UnityEngine
             return point.x >= p.x + r.xMin * Math.Abs(s.x) && point.x < p.x + r.xMax * Math.Abs(s.x)
                 && point.y >= p.y + r.yMin * Math.Abs(s.y) && point.y < p.y + r.yMax * Math.Abs(s.y);
         }
-        public enum Axis { Horizontal, Vertical }
     }
-
 
     public static class RectTransformUtility
     {
