@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -107,32 +106,6 @@ public class ChinaCoinPanel : BaseItem
     public List<FinishButtonImg> finishButtonImg;
     public List<CashBox> cashBox;
 
-    /// <summary>
-    /// 读取预制体上配置的三张表（硬币、完成按钮图片、钱盒图片），每行：表名,名称,精灵名
-    /// </summary>
-    private void LoadTables()
-    {
-        coins = new List<Coin>();
-        finishButtonImg = new List<FinishButtonImg>();
-        cashBox = new List<CashBox>();
-        foreach (string line in File.ReadAllLines(Path.Combine(Application.streamingAssetsPath, "ChinaCoinPanel.csv")))
-        {
-            string[] cells = line.Split(',');
-            if (cells[0] == "coins")
-            {
-                coins.Add(new Coin { name = cells[1], spr = Resources.Load<Sprite>(cells[2]) });
-            }
-            else if (cells[0] == "finishButtonImg")
-            {
-                finishButtonImg.Add(new FinishButtonImg { name = cells[1], spr = Resources.Load<Sprite>(cells[2]) });
-            }
-            else if (cells[0] == "cashBox")
-            {
-                cashBox.Add(new CashBox { name = cells[1], spr = Resources.Load<Sprite>(cells[2]) });
-            }
-        }
-    }
-
     //玩本游戏关卡类型分为三种
     /*1.简单化选币游戏，要求：①等价复制几种已学过的面值的人民币；②选几个面值几的硬币。
      *2.简单化点钞游戏，要求：①分别对应相应面值的人民的整百数的点数；②相应面值的几百；
@@ -147,7 +120,6 @@ public class ChinaCoinPanel : BaseItem
 
     void Awake()
     {
-        LoadTables();
         _SelectiveClearanceController = transform.Find("SelectiveClearanceController");
         _TexGuanKaType = _SelectiveClearanceController.Find("TexGuanKaType").GetComponent<Text>();
         _GuankaGroup = _SelectiveClearanceController.Find("GuankaGroup").GetComponent<ToggleGroup>();
@@ -739,8 +711,9 @@ public class ChinaCoinPanel : BaseItem
         // exists. Coins valued 0.10 and 0.50 give "0.60".
         for (int i = 0; i < 2; i++)
         {
-            // CoinNameToDouble turns the coin's sprite name into its value.
-            double temp = CoinNameToDouble(i);
+            // double.Parse takes the sprite name itself here, so in these levels every coin sprite
+            // name must be numeric text. CoinNameToDouble also accepts the four named sprites.
+            double temp = double.Parse(list_CreateCoin[i].GetComponent<Image>().sprite.name);
             temp_Value = temp_Value + temp;
         }
         obj_ItemRedCashBox1.transform.GetChild(1).GetComponent<Text>().text = string.Format("{0:0.00}", temp_Value);
@@ -764,7 +737,7 @@ public class ChinaCoinPanel : BaseItem
         // Three of the five coins make up the target.
         for (int i = 0; i < 3; i++)
         {
-            double temp = CoinNameToDouble(i);
+            double temp = double.Parse(list_CreateCoin[i].GetComponent<Image>().sprite.name);
             temp_Value = temp_Value + temp;
         }
         obj_ItemRedCashBox1.transform.GetChild(1).GetComponent<Text>().text = string.Format("{0:0.00}", temp_Value);
@@ -787,7 +760,7 @@ public class ChinaCoinPanel : BaseItem
         // Four of the six coins make up the target.
         for (int i = 0; i < 4; i++)
         {
-            double temp = CoinNameToDouble(i);
+            double temp = double.Parse(list_CreateCoin[i].GetComponent<Image>().sprite.name);
             temp_Value = temp_Value + temp;
         }
         obj_ItemRedCashBox1.transform.GetChild(1).GetComponent<Text>().text = string.Format("{0:0.00}", temp_Value);
@@ -1053,15 +1026,15 @@ public class ChinaCoinPanel : BaseItem
 
                 if (type == 1)
                 {
-                    // A type 1 coin counts only when the box's sprite is the coin's sprite. The
+                    // A type 1 coin counts only when the box's sprite name equals coinValue. The
                     // coin is then hidden and PutInThisCoin advances the count.
-                    if (hit.collider.name == obj_ItemCashBox.name && hit.transform.GetChild(0).GetComponent<Image>().sprite.name == item.GetComponent<Image>().sprite.name)
+                    if (hit.collider.name == obj_ItemCashBox.name && hit.transform.GetChild(0).GetComponent<Image>().sprite.name == coinValue)
                     {
                         item.gameObject.SetActive(false);
                         StartCoroutine(PutInThisCoin(hit.transform.gameObject, coinValue));
 
                     }
-                    else if (hit.collider.name == obj_ItemCashBox.name && hit.transform.GetChild(0).GetComponent<Image>().sprite.name != item.GetComponent<Image>().sprite.name)
+                    else if (hit.collider.name == obj_ItemCashBox.name && hit.transform.GetChild(0).GetComponent<Image>().sprite.name != coinValue)
                     {
 
                         lastPos = temp_Pos;

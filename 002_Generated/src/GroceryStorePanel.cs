@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using CqCore;
 using DG.Tweening;
 using UGUI;
@@ -72,7 +71,6 @@ public class GroceryStorePanel : BaseItem
  
     private void Awake()
     {
-        LoadTables();
         _SelectiveClearanceController = transform.Find("SelectiveClearanceController");
 
         _TexGuanKaType = _SelectiveClearanceController.Find("TexGuanKaType").GetComponent<Text>();
@@ -580,33 +578,6 @@ public class GroceryStorePanel : BaseItem
     }
 
     public List<ChooseGroup> groups;
-
-    /// <summary>
-    /// 读取预制体上配置的商品表和猫咪表，每行：表名,组名,名称,精灵名
-    /// </summary>
-    private void LoadTables()
-    {
-        groups = new List<ChooseGroup>();
-        animals = new List<Animals>();
-        foreach (string line in File.ReadAllLines(Path.Combine(Application.streamingAssetsPath, "GroceryStorePanel.csv")))
-        {
-            string[] cells = line.Split(',');
-            if (cells[0] == "groups")
-            {
-                ChooseGroup group = groups.Find(g => g.name == cells[1]);
-                if (group == null)
-                {
-                    group = new ChooseGroup { name = cells[1], items = new List<ChooseItem>() };
-                    groups.Add(group);
-                }
-                group.items.Add(new ChooseItem { name = cells[2], spr = Resources.Load<Sprite>(cells[3]) });
-            }
-            else if (cells[0] == "animals")
-            {
-                animals.Add(new Animals { name = cells[2], spr = Resources.Load<Sprite>(cells[3]) });
-            }
-        }
-    }
   
     
     bool isSingleRowAnswer = false;

@@ -101,10 +101,20 @@ namespace UnityEngine
         static object Value(JToken v, Type t, Transform root)
         {
             if (v is JArray items && ElementType(t) is Type e) return Collection(t, items.Select(i => Value(i, e, root)));
+            if (v is JObject fields && !IsEngineObject(t))
+            {
+                // A [Serializable] class of the component's, such as a table row holding a sprite: field by field.
+                var o = Activator.CreateInstance(t);
+                foreach (var p in fields.Properties()) t.GetField(p.Name).SetValue(o, Value(p.Value, t.GetField(p.Name).FieldType, root));
+                return o;
+            }
             if (!IsEngineObject(t)) return v.ToObject(t);
             if (t == typeof(GameObject)) return Find(root, (string)v).gameObject;
             if (typeof(Component).IsAssignableFrom(t)) return Find(root, (string)v).GetComponent(t);
-            return Resources.Load((string)v, t);
+            // The asset keeps the name as written, dots included ("0.01"), which a file name's extension would lose.
+            var asset = Resources.Load((string)v, t);
+            asset.name = (string)v;
+            return asset;
         }
 
         /// <summary>The element type of an array or a List, else null.</summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -7,7 +8,6 @@ using Xunit;
 public class ChinaCoinTests
 {
     const string Prefab = "UIPrefabs/MiniGame/ChinaCoinPanel.prefab";
-    static readonly Dictionary<string, double> Named = new Dictionary<string, double> { { "1分", 0.01 }, { "1角", 0.1 }, { "5毛", 0.5 }, { "1元", 1 } };
 
     static Session Open(string start)
     {
@@ -18,7 +18,8 @@ public class ChinaCoinTests
 
     static string Progress(Session s) => s.Get<Text>("GameCommunal/GuanKaParent/ImaGuanKa/TexGuanKa").text;
     static List<GameObject> Coins(Session s) => s.Player.Obj("makeRange").transform.Cast<Transform>().Select(t => t.gameObject).ToList();
-    static double Value(GameObject coin) { var n = coin.GetComponent<Image>().sprite.name; return Named.TryGetValue(n, out var v) ? v : double.Parse(n); }
+    static double Number(string text) => double.Parse(text, CultureInfo.InvariantCulture);
+    static double Value(GameObject coin) => Number(coin.GetComponent<Image>().sprite.name);
     static string Drag(GameObject coin, string target) => $"drag makeRange/CoinItem[{coin.transform.GetSiblingIndex()}] {target}";
 
     [Fact]
@@ -46,10 +47,10 @@ public class ChinaCoinTests
     }
 
     [Fact]
-    public void NamedCoinsAreCountedIntoTheRedBoxUntilTheTargetIsMet()
+    public void CoinsAreCountedIntoTheRedBoxUntilTheTargetIsMet()
     {
         var s = Open("toggle SelectiveClearanceController/GuankaGroup/ToggleGuanKa8");
-        double target = double.Parse(s.Get<Text>("obj_ItemRedCashBox1/1").text);
+        double target = Number(s.Get<Text>("obj_ItemRedCashBox1/1").text);
         var coins = Coins(s);
         var pair = coins.SelectMany(a => coins.Where(b => b != a && System.Math.Abs(Value(a) + Value(b) - target) < 0.001), (a, b) => new[] { a, b }).First();
 
@@ -67,8 +68,9 @@ public class ChinaCoinTests
     public void TheFinishButtonCountsOnlyWhenTheSumIsReached()
     {
         var s = Open("toggle SelectiveClearanceController/GuankaGroup/ToggleGuanKa11");
-        double target = double.Parse(s.Get<Text>("obj_ItemRedCashBox2/1/0").text);
+        double target = Number(s.Get<Text>("obj_ItemRedCashBox2/1/0").text);
         var coins = Coins(s);
+        Assert.Equal(6, coins.Count);
         var pick = Enumerable.Range(0, 1 << coins.Count).Select(m => coins.Where((c, i) => (m >> i & 1) == 1).ToList())
             .First(l => System.Math.Abs(l.Sum(Value) - target) < 0.001);
 
