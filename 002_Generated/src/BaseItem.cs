@@ -36,10 +36,6 @@ public class BaseItem : MonoBehaviour
     /// </summary>
     public void ChangeImageSprite(string path, Image image, bool setNativeSize = false)
     {
-        if (image == null)
-        {
-            return;
-        }
         image.sprite = Resources.Load<Sprite>(path);
         if (setNativeSize)
         {

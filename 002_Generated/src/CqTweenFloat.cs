@@ -1,29 +1,20 @@
 using DG.Tweening;
 using UnityEngine;
-using UnityEngine.Events;
 
 /// <summary>
-/// Runs a value from mStart to mEnd when played, handing each step to mOnValue (the prefab wires
-/// it to what shows the value).
+/// Runs a value from mStart to mEnd when played.
 /// </summary>
 public class CqTweenFloat : MonoBehaviour
 {
     public float mStart;
     public float mEnd;
     public float mDuration = 0.5f;
-    public float mValue;
-    public UnityEvent<float> mOnValue = new UnityEvent<float>();
+    private float mValue;
 
     public void Play()
     {
         DOTween.Kill(this);
-        SetValue(mStart);
-        DOTween.To(() => mValue, SetValue, mEnd, mDuration).SetTarget(this);
-    }
-
-    private void SetValue(float value)
-    {
-        mValue = value;
-        mOnValue.Invoke(value);
+        mValue = mStart;
+        DOTween.To(() => mValue, value => mValue = value, mEnd, mDuration).SetTarget(this);
     }
 }

@@ -2,7 +2,7 @@ using DG.Tweening;
 using UnityEngine;
 
 /// <summary>
-/// Moves its object's anchored position from mStart to mEnd when played.
+/// Moves its object's local position from mStart to mEnd when played.
 /// </summary>
 public class CqTweenVector2 : MonoBehaviour
 {
@@ -12,9 +12,8 @@ public class CqTweenVector2 : MonoBehaviour
 
     public void Play()
     {
-        RectTransform rect = (RectTransform)transform;
-        rect.DOKill();
-        rect.anchoredPosition = mStart;
-        rect.DOLocalMove(new Vector3(mEnd.x, mEnd.y, rect.localPosition.z), mDuration);
+        transform.DOKill();
+        transform.localPosition = new Vector3(mStart.x, mStart.y, transform.localPosition.z);
+        transform.DOLocalMove(new Vector3(mEnd.x, mEnd.y, transform.localPosition.z), mDuration);
     }
 }

@@ -6,7 +6,7 @@ using UnityEngine;
 public class EnhanceScrollView : MonoBehaviour
 {
     /// <summary> 条目间距 </summary>
-    public float cellWidth = 300f;
+    private const float cellWidth = 300f;
 
     /// <summary> 滑动的条目数：拖过一个条目间距为 1 </summary>
     private float curHorizontalValue = 0f;

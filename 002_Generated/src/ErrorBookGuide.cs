@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 /// <summary>
 /// 错题本的向导: pages shown one after the other, each spoken by the teacher. actionEnd runs when
-/// the guide closes.
+/// the guide is finished with btnOK.
 /// </summary>
 public class ErrorBookGuide : MonoBehaviour
 {
@@ -15,9 +15,6 @@ public class ErrorBookGuide : MonoBehaviour
     public Action actionEnd;
 
     int indexTwo = 0;
-
-    /// <summary> 向导是否打开着 </summary>
-    bool isOpen = false;
 
     private void Start()
     {
@@ -34,6 +31,10 @@ public class ErrorBookGuide : MonoBehaviour
                         PlayerPrefs.SetInt("ErrorBookGuide", 1);
                     }
                     OnCloseGuide();
+                    if (actionEnd != null)
+                    {
+                        actionEnd();
+                    }
                 });
             }
             if (item.Find("btnNxet") != null)
@@ -52,15 +53,12 @@ public class ErrorBookGuide : MonoBehaviour
     public void OnOpenLearnGuide()
     {
         indexTwo = 0;
-        isOpen = true;
-        // A guide switched off before ends at once.
-        if (PlayerPrefs.HasKey("ErrorBookGuide"))
+        // The flag only skips the first page; the back hook below is installed every time.
+        if (!PlayerPrefs.HasKey("ErrorBookGuide"))
         {
-            OnCloseGuide();
-            return;
+            GuideList[0].gameObject.SetActive(true);
+            OnOpenSynthesis(GuideList[0].Find("Text").GetComponent<Text>().text);
         }
-        GuideList[0].gameObject.SetActive(true);
-        OnOpenSynthesis(GuideList[0].Find("Text").GetComponent<Text>().text);
 
         // Back runs the current back action and then closes the guide.
         System.Action backAction = MonoSingleton<UnityAndroidCommunicationDemo>.Instance.GetCurrentAction();
@@ -68,22 +66,13 @@ public class ErrorBookGuide : MonoBehaviour
         MonoSingleton<UnityAndroidCommunicationDemo>.Instance.OnBtnBackPush(backAction, true);
     }
 
-    /// <summary>
-    /// Hides the guide; actionEnd runs once per opening, however the guide was closed.
-    /// </summary>
     void OnCloseGuide()
     {
-        bool wasOpen = isOpen;
-        isOpen = false;
         foreach (Transform item in GuideList)
         {
             item.gameObject.SetActive(false);
         }
         gameObject.SetActive(false);
-        if (wasOpen && actionEnd != null)
-        {
-            actionEnd();
-        }
     }
 
     void OnOpenSynthesis(string info)

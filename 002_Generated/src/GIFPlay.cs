@@ -10,7 +10,7 @@ public class GIFPlay : MonoBehaviour
     /// <summary> GIF的每一帧 </summary>
     public Sprite[] sprites;
     /// <summary> 每帧时长（秒） </summary>
-    public float interval = 0.1f;
+    private const float interval = 0.1f;
 
     private Coroutine playCoroutine;
 

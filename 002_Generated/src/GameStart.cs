@@ -116,8 +116,14 @@ public class GameStart : MonoSingleton<GameStart>
                 {
                     next = new GameObject(part).transform;
                     next.SetParent(node, false);
-                    if (part == "Text" || part.StartsWith("Tex")) next.gameObject.AddComponent<Text>();
-                    else next.gameObject.AddComponent<Button>();
+                    if (part == "Text" || part.StartsWith("Tex"))
+                    {
+                        next.gameObject.AddComponent<Text>();
+                    }
+                    else
+                    {
+                        next.gameObject.AddComponent<Button>();
+                    }
                 }
                 node = next;
             }
@@ -156,7 +162,10 @@ public class GameStart : MonoSingleton<GameStart>
         button.onClick.AddListener(() =>
         {
             box.gameObject.SetActive(false);
-            if (action != null) action();
+            if (action != null)
+            {
+                action();
+            }
         });
     }
 }

@@ -17,5 +17,3 @@ namespace Adapter { }
 namespace AppInterface { }
 namespace ILruntimeTool { }
 namespace Games.GlobeDefine { }
-namespace Cross { }
-namespace Code.UI.View { }

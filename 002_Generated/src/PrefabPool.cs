@@ -1,16 +1,14 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Keeps culled objects, inactive, under one holder, by the resource they were made from.
+/// Keeps culled objects, inactive, under one holder.
 /// </summary>
 public class PrefabPool
 {
-    private readonly Dictionary<string, List<GameObject>> m_Culled = new Dictionary<string, List<GameObject>>();
     private Transform m_Holder;
 
     /// <summary>
-    /// Takes the object out of its parent into the pool.
+    /// Takes the object out of its parent into the pool's holder, inactive.
     /// </summary>
     public void Cull(string resource, GameObject obj)
     {
@@ -20,13 +18,7 @@ public class PrefabPool
             holder.SetActive(false);
             m_Holder = holder.transform;
         }
-        List<GameObject> list;
-        if (!m_Culled.TryGetValue(resource, out list))
-        {
-            m_Culled[resource] = list = new List<GameObject>();
-        }
         obj.SetActive(false);
         obj.transform.SetParent(m_Holder, false);
-        list.Add(obj);
     }
 }

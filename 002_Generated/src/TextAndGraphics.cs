@@ -12,7 +12,7 @@ public class TextAndGraphics : MonoBehaviour
     /// <summary> 文字类型: 1 选项, 3 带标识的答案 </summary>
     public int textType;
 
-    /// <summary> 填空时打开的键盘类型: 1 化学 </summary>
+    /// <summary> 填空的键盘类型 (1 化学): set by the question view, not read here </summary>
     public int keyboardType;
 
     /// <summary> 每次文字改变 </summary>
@@ -21,7 +21,7 @@ public class TextAndGraphics : MonoBehaviour
     /// <summary> 加载完成 </summary>
     public Action LoadingEndAction;
 
-    /// <summary> 填空输入完成 </summary>
+    /// <summary> 填空输入完成: set by the question view, not called here </summary>
     public Action inputEndAction;
 
     /// <summary> 所有填空, 按出现顺序 </summary>

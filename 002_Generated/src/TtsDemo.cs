@@ -22,7 +22,7 @@ public class TtsDemo : MonoSingleton<TtsDemo>
     {
         Spoken.Add(text);
         StopAllCoroutines();
-        StartCoroutine(PlayEnd((text ?? "").Length * SecondsPerChar));
+        StartCoroutine(PlayEnd(text.Length * SecondsPerChar));
     }
 
     private IEnumerator PlayEnd(float seconds)

@@ -13,16 +13,25 @@ public class UGUIApiEvent : MonoBehaviour, IBeginDragHandler, IDragHandler, IEnd
 
     public void OnBeginDrag(PointerEventData eventData)
     {
-        if (IBeginDragHandler_Action != null) IBeginDragHandler_Action(eventData);
+        if (IBeginDragHandler_Action != null)
+        {
+            IBeginDragHandler_Action(eventData);
+        }
     }
 
     public void OnDrag(PointerEventData eventData)
     {
-        if (IDragHandler_Action != null) IDragHandler_Action(eventData);
+        if (IDragHandler_Action != null)
+        {
+            IDragHandler_Action(eventData);
+        }
     }
 
     public void OnEndDrag(PointerEventData eventData)
     {
-        if (IEndDragHandler_Action != null) IEndDragHandler_Action(eventData);
+        if (IEndDragHandler_Action != null)
+        {
+            IEndDragHandler_Action(eventData);
+        }
     }
 }

@@ -39,7 +39,7 @@ public class UIManager : Singleton_My<UIManager>
     public Window FindWndByName(string name)
     {
         Window wnd;
-        return m_WindowDic.TryGetValue(name, out wnd) && wnd.GameObject != null ? wnd : null;
+        return m_WindowDic.TryGetValue(name, out wnd) ? wnd : null;
     }
 
     public Window PopUpWnd(string wndName, bool bTop = true, bool resource = false, object param1 = null, object param2 = null, object param3 = null)
@@ -52,12 +52,10 @@ public class UIManager : Singleton_My<UIManager>
         }
 
         GameObject wndObj = Resources.Load<GameObject>(wndName);
-        wndObj.name = System.IO.Path.GetFileNameWithoutExtension(wndName);
         wndObj.transform.SetParent(m_UiRootCanvas.transform, false);
         Type type;
         wnd = m_RegisterDic.TryGetValue(wndName, out type) ? (Window)Activator.CreateInstance(type) : new Window();
         wnd.GameObject = wndObj;
-        wnd.Name = wndName;
         m_WindowDic[wndName] = wnd;
         wnd.Awake(param1, param2, param3);
         if (bTop)
@@ -103,7 +101,7 @@ public class UIManager : Singleton_My<UIManager>
         }
     }
 
-    public bool SendMessageToWnd(string name, UIMsgID msgID = UIMsgID.None, object param1 = null, object param2 = null, object param3 = null)
+    public bool SendMessageToWnd(string name, UIMsgID msgID, object param1 = null, object param2 = null, object param3 = null)
     {
         Window wnd = FindWndByName(name);
         return wnd != null && wnd.OnMessage(msgID, param1, param2, param3);

@@ -3,7 +3,6 @@
 /// </summary>
 public enum UIMsgID
 {
-    None = 0,
     One,
     Four,
     Thirteen,

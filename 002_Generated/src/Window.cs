@@ -8,9 +8,6 @@ public class Window
     /// <summary> 窗口物体 </summary>
     public GameObject GameObject { get; set; }
 
-    /// <summary> 预制体路径 </summary>
-    public string Name { get; set; }
-
     /// <summary>
     /// Called once, right after the prefab is loaded, with the parameters of PopUpWnd.
     /// </summary>
