@@ -171,7 +171,6 @@ namespace UnityEngine
 
     public static class Application
     {
-        public static string streamingAssetsPath = System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
         public static string dataPath = ".";
         public static string version = "1.0.0";
         public static NetworkReachability internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
