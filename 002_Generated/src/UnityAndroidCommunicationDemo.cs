@@ -1,14 +1,15 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The bridge to the device: the back button runs the action that the open panel registered, and
+/// The bridge to the device: the back button runs the action that the open panel or sub-mode pushed last, and
 /// the colours the panels share.
 /// </summary>
 public class UnityAndroidCommunicationDemo : MonoSingleton<UnityAndroidCommunicationDemo>
 {
-    /// <summary> 返回键当前执行的方法 </summary>
-    private Action m_CurrentAction;
+    /// <summary> 返回键要执行的方法，栈顶为当前的 </summary>
+    private Stack<Action> m_BackActions = new Stack<Action>();
 
     /// <summary> 登录的账号，登录后才有 </summary>
     public static AccountVo AccountVo;
@@ -22,25 +23,28 @@ public class UnityAndroidCommunicationDemo : MonoSingleton<UnityAndroidCommunica
     public AppConfigure appConfigure = new AppConfigure();
 
     /// <summary>
-    /// Registers what the back button does, in place of the action registered before.
+    /// Pushes what the back button does now, above the actions pushed before.
     /// </summary>
     public void OnBtnBackPush(Action action, bool isFullScreen = false)
     {
-        m_CurrentAction = action;
+        m_BackActions.Push(action);
     }
 
     public Action GetCurrentAction()
     {
-        return m_CurrentAction;
+        return m_BackActions.Count > 0 ? m_BackActions.Peek() : null;
     }
 
     /// <summary>
-    /// Runs the registered back action once, as the back button does.
+    /// Takes the top back action off and runs it, as the back button does.
     /// </summary>
     public void btnCloseCurrentPanel()
     {
-        Action action = m_CurrentAction;
-        m_CurrentAction = null;
+        if (m_BackActions.Count == 0)
+        {
+            return;
+        }
+        Action action = m_BackActions.Pop();
         if (action != null)
         {
             action();

@@ -39,6 +39,16 @@ public class MyCollectorTests
     }
 
     [Fact]
+    public void BackLeavesManageModeAndTheExitButtonThenClosesTheFavourites()
+    {
+        using var s = Open();
+        s.Run("click ImaManageFolder", "wait 0.1", "back", "wait 0.1");
+        Assert.True(s.Player.Obj("FolderController").activeSelf);
+        s.Run("click ImaExitCollector");
+        Assert.Null(Singleton_My<UIManager>.Instance.FindWndByName("UIPrefabs/Hall/MyCollectorPanel.prefab"));
+    }
+
+    [Fact]
     public void AFolderIsCreatedRenamedAndDeletedButNotWithoutAName()
     {
         using var s = Open();
