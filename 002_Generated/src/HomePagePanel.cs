@@ -43,6 +43,7 @@ public class HomePagePanel : MonoBehaviour
             Singleton_My<UIManager>.Instance.ShowWnd("Hall/HomePage/ExchangeDetailsPanel.prefab", true, null, null, null);
             Singleton_My<UIManager>.Instance.SendMessageToWnd("Hall/HomePage/ExchangeDetailsPanel.prefab", UIMsgID.Four, "Alone", null, null);
         });
+        InitVipShowState();
     }
 
     /// <summary>

@@ -1,6 +1,8 @@
-// Stand-in for the game's file host: any path ending in .png, .gif or .mp3 answers with a tiny file of
-// that kind (a 1x1 picture, a 1x1 GIF, one silent MP3 frame).
+// Stand-in for the game's file host: a path that names a file in files/ (beside the program) answers with
+// that file, and any path ending in .png, .gif or .mp3 with a tiny file of that kind (a 1x1 picture, a 1x1
+// GIF, one silent MP3 frame).
 using System;
+using System.IO;
 
 public static class Files
 {
@@ -35,6 +37,8 @@ public static class Files
     public static byte[] Get(string path, out string contentType)
     {
         contentType = null;
+        string file = Path.Combine(AppContext.BaseDirectory, "files", path.TrimStart('/'));
+        if (File.Exists(file)) { contentType = "application/json"; return File.ReadAllBytes(file); }
         if (path.EndsWith(".png", StringComparison.OrdinalIgnoreCase)) { contentType = "image/png"; return _png; }
         if (path.EndsWith(".gif", StringComparison.OrdinalIgnoreCase)) { contentType = "image/gif"; return _gif; }
         if (path.EndsWith(".mp3", StringComparison.OrdinalIgnoreCase)) { contentType = "audio/mpeg"; return Mp3(); }

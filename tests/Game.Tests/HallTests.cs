@@ -22,16 +22,24 @@ public class HallTests
     public void TheHomePageSharesTheAppAndItsVipButtonOpensTheExchangeOnTop()
     {
         const string Exchange = "Hall/HomePage/ExchangeDetailsPanel.prefab";
-        var s = new Session();
+        using var s = new Session(server: true);
         int shared = ShareSDKComponent.Instance.Shared.Count;
         UnityAndroidCommunicationDemo.Instance.appConfigure.share = "https://app.example/download";
-        s.Run("open Hall/HomePage/HomePagePanel.prefab", "click btnShaderApp");
+        s.Run("open Hall/HomePage/HomePagePanel.prefab", "wait 0.2", "click btnShaderApp");
         Assert.Equal(new[] { ("", "https://app.example/download", "哆啦AI学", "下载APP地址", 2) }, ShareSDKComponent.Instance.Shared.Skip(shared));
 
         s.Run("click btnVip");
         var root = Singleton_My<UIManager>.Instance.FindWndByName(Exchange).GameObject.transform;
         Assert.True(root.gameObject.activeInHierarchy);
         Assert.Equal(root.parent.childCount - 1, root.GetSiblingIndex());
+    }
+
+    [Fact]
+    public void TheVipButtonShowsOnlyWhenTheServersSwitchIsOn()
+    {
+        using (var s = new Session(server: true))
+            Assert.Contains("  btnVip", s.Run("open Hall/HomePage/HomePagePanel.prefab", "wait 0.2", "show"));
+        Assert.DoesNotContain("btnVip", new Session().Run("open Hall/HomePage/HomePagePanel.prefab", "wait 0.2", "show"));
     }
 
     [Fact]
