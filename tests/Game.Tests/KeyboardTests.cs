@@ -17,9 +17,9 @@ public class KeyboardTests
     {
         var s = Open(0);
         s.Run("click BigKeyboard/NumberKeyboardPanel/btn1", "click BigKeyboard/NumberKeyboardPanel/btnTimes",
-            "toggle togKeyboardSwitchList1", "click BigKeyboard/EnglishKeyboardPanel/btnabc", "click BigKeyboard/EnglishKeyboardPanel/btnabc",
+            "toggle togKeyboardSwitchList1", "click BigKeyboard/EnglishKeyboardPanel/btnCapitalization", "click BigKeyboard/EnglishKeyboardPanel/btnabc", "click BigKeyboard/EnglishKeyboardPanel/btnabc",
             "toggle togKeyboardSwitchList2", "click BigKeyboard/FormulaKeyboarPanel/btn^2", "click BigKeyboard/FormulaKeyboarPanel/btnDelete");
-        Assert.Contains("inputEndAction(\"1×b^{2\")", s.Run("click btnConfirmInputBig"));
+        Assert.Contains("inputEndAction(\"1×B^{2\")", s.Run("click btnConfirmInputBig"));
         Assert.Null(Singleton_My<UIManager>.Instance.FindWndByName(Prefab));
     }
 
@@ -27,8 +27,7 @@ public class KeyboardTests
     public void ASubstanceButtonTypesItsFormulaAndConfirmHandsItBack()
     {
         var s = Open(1);
-        s.Run("click ChemistryNumberKeyboardPanel/btn2", "click ChemistryNumberKeyboardPanel/btnMaterialList0",
-            "toggle ChemicalSubstancesKeyboard/togMaterialList2");
+        s.Run("click ChemistryNumberKeyboardPanel/btn2", "click ChemistryNumberKeyboardPanel/btnMaterialList1");
         Assert.Contains("changeTextAction(\"②H₂O\")", s.Run("click ChemicalSubstancesKeyboard/MaterialPanelList1/Viewport/Content/H₂O"));
         Assert.Contains("inputEndAction(\"②H₂O\")", s.Run("click ChemicalSubstancesKeyboard/btnChemicalSubstancesConfirmInput"));
     }

@@ -68,6 +68,17 @@ public class TopicTests
     }
 
     [Fact]
+    public void FillInBlanksAreTypedOnTheKeyboardAndGraded()
+    {
+        const string Keys = "click /UIRoot/HorTypewritingPanel/";
+        var s = Open(Title, "FillEmptyTopic_", "DoTheTitle_FillEmptyTopic", "CheckTheAnswersBackAction");
+        s.Run("call FillEmptyTopic_ DoTheTitle_FillEmptyTopic InitData {\"id\":13,\"title\":\"[1#] [/1#]+2=[1#] [/1#]\",\"answer\":\"3；5\"} \"\" \"\" 0",
+            "click FillEmptyTopic_" + Blank + "0", Keys + "BigKeyboard/NumberKeyboardPanel/btn3", Keys + "btnConfirmInputBig",
+            "click FillEmptyTopic_" + Blank + "1", Keys + "BigKeyboard/NumberKeyboardPanel/btn5", Keys + "btnConfirmInputBig");
+        Assert.Contains("CheckTheAnswersBackAction(1)", s.Run("call FillEmptyTopic_ DoTheTitle_FillEmptyTopic OnSubmitAnswers"));
+    }
+
+    [Fact]
     public void FillInComparesAPlainAnswerWithoutCase()
     {
         var s = Open(Title, "FillEmptyTopic_", "DoTheTitle_FillEmptyTopic", "CheckTheAnswersBackAction");
