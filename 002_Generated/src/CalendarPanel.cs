@@ -567,5 +567,9 @@ public class CalendarPanel : BaseItem
             CurrentArriveCount = 0;
             Debug.LogError("完成当前关卡全部");
         }
+        else
+        {
+            _TexGuanKa.text = CurrentArriveCount + "/5";
+        }
     }
 }

@@ -79,6 +79,7 @@ public class GameStart : MonoSingleton<GameStart>
         ui.Register<FishTankPanelUi>(PrefabConsts.FishTankPanel);
         ui.Register<FruitStandMedaitor>(PrefabConsts.FruitStandPanel);
         ui.Register<GroceryStorePanelUi>(PrefabConsts.GroceryStorePanel);
+        ui.Register<CalendarMedaitor>(PrefabConsts.CalendarPanel);
     }
 
     /// <summary>

@@ -544,15 +544,16 @@ public class WritingEqualityPanel : BaseItem
             }
         }
 
-        // Card labels are written from the equation, so a correct card exists for each slot. Child
-        // 3 is not written here and keeps its text from the scene.
-        obj_Bottom2.GetChild(0).GetChild(0).GetComponent<Text>().text = img_Number1.GetComponent<Text>().text;
+        // Card labels are written from the equation, so a correct card exists for each slot. They
+        // are found by name, as a drag moves its card to the last sibling. txt4 is not written here
+        // and keeps its text from the scene.
+        obj_Bottom2.Find("txt1").GetChild(0).GetComponent<Text>().text = img_Number1.GetComponent<Text>().text;
 
-        obj_Bottom2.GetChild(1).GetChild(0).GetComponent<Text>().text = img_Symbol1.GetComponent<Text>().text;
+        obj_Bottom2.Find("txt2").GetChild(0).GetComponent<Text>().text = img_Symbol1.GetComponent<Text>().text;
 
-        obj_Bottom2.GetChild(2).GetChild(0).GetComponent<Text>().text = img_Number2.GetComponent<Text>().text;
+        obj_Bottom2.Find("txt3").GetChild(0).GetComponent<Text>().text = img_Number2.GetComponent<Text>().text;
 
-        obj_Bottom2.GetChild(4).GetChild(0).GetComponent<Text>().text = img_Number3.GetComponent<Text>().text;
+        obj_Bottom2.Find("txt5").GetChild(0).GetComponent<Text>().text = img_Number3.GetComponent<Text>().text;
     }
 
     #endregion

@@ -4,14 +4,14 @@ using Xunit;
 
 public class CalendarTests
 {
+    const string Prefab = "UIPrefabs/MiniGame/CalendarPanel.prefab";
     const string Board = "GameControl/CalendarTypeParent/CalendarType1/ImaBg1/";
 
     [Fact]
     public void EachCardDraggedToItsDayEarnsAStarAndFiveEndTheLevel()
     {
         var s = new Session();
-        s.Run("open UIPrefabs/MiniGame/CalendarPanel.prefab", "call . CalendarPanel ShowSelectiveClearance",
-            "click SelectiveClearanceController/ButStartRush", "wait 1");
+        s.Run("open " + Prefab + " ShowSelectiveClearance", "click SelectiveClearanceController/ButStartRush", "wait 1");
         Assert.Equal("补完一月份", s.Get<Text>(Board + "TextTips1").text);
 
         var stars = s.Player.Obj("GameCommunal/GuanKaParent/ImaGuanKaXingXingParent").transform;
@@ -31,8 +31,12 @@ public class CalendarTests
             Assert.Equal("_SpriteLiangXingXing", stars.GetChild(i).GetChild(0).GetComponent<Image>().sprite.name);
         }
 
+        Assert.Equal("5/5", s.Get<Text>("GameCommunal/GuanKaParent/ImaGuanKa/TexGuanKa").text);
+
         s.Run("wait 1.5");
         Assert.True(s.Player.Obj("SelectiveClearanceController").activeSelf);
         Assert.False(s.Player.Obj("GameControl").activeSelf);
+        s.Run("back");
+        Assert.Null(Singleton_My<UIManager>.Instance.FindWndByName(Prefab));
     }
 }

@@ -13,6 +13,9 @@ public class FishTankTests
         s.Run("open " + Prefab + " eWnd_OnRegisterUILayer", "click SelectiveClearanceController/ButStartRush");
         int first = int.Parse(s.Get<Text>("obj_FishTankTxts0").text);
         int second = int.Parse(s.Get<Text>("obj_FishTankTxts1").text);
+        Vector2 swim = s.Get<RectTransform>("makeRange0/obj_Fish(Clone)").anchoredPosition;
+        s.Run("wait 0.1");
+        Assert.NotEqual(swim, s.Get<RectTransform>("makeRange0/obj_Fish(Clone)").anchoredPosition);
 
         for (int i = 0; i <= first; i++) s.Run("drag makeRange0/obj_Fish(Clone) obj_SmallFishTank1");
         Assert.True(s.Player.Obj("obj_FishTankTxts0").activeSelf);

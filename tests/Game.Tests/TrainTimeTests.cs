@@ -14,6 +14,11 @@ public class TrainTimeTests
         s.Run("open " + Prefab + " eClose", "toggle SelectiveClearanceController/GuankaGroup/ToggleGuanKa2");
         // The clock shows the asked time in minutes.
         int time = (int)s.Get<CqTweenFloat>("obj_Time").mEnd;
+        // Once the tween has run, the clock face shows it: the hour hand turns half a degree a minute.
+        s.Run("wait 1");
+        var face = s.Get<TrainTimePanelTime>("obj_Time");
+        Assert.Equal(((float)time, time / 60, time % 60), (face.mMinute, face.HourValue, face.MinuteValue));
+        Assert.Equal(Quaternion.Euler(0, 0, -time / 2f), face.hourTran.rotation);
         var cards = s.Player.Obj("obj_AnswerPanel").transform;
         string Card(int value) => "obj_AnswerPanel/#" + Enumerable.Range(0, cards.childCount)
             .First(i => int.Parse(cards.GetChild(i).GetChild(0).GetChild(0).GetComponent<Text>().text) == value);

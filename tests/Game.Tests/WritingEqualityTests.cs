@@ -40,9 +40,13 @@ public class WritingEqualityTests
         s.Run("open " + Prefab + " One", "toggle SelectiveClearanceController/GuankaGroup/ToggleGuanKa4",
             "drag GamePanel/Bottom2/txt2 GamePanel/Middle/Symbol2");
         Assert.True(s.Get<UGUIApiEvent>("GamePanel/Bottom2/txt2").enabled);
-        for (int i = 1; i <= 5; i++)
-            s.Run($"drag GamePanel/Bottom2/txt{i} GamePanel/Middle/" + new[] { "img_Target1", "Symbol1", "img_Target2", "Symbol2", "img_Target3" }[i - 1]);
+        string[] slots = { "img_Target1", "Symbol1", "img_Target2", "Symbol2", "img_Target3" };
+        // Placed from the last card to the first, the cards still hold the next equation.
+        for (int i = 5; i >= 1; i--) s.Run($"drag GamePanel/Bottom2/txt{i} GamePanel/Middle/" + slots[i - 1]);
         Assert.Equal("1/5", Progress(s));
+        s.Run("wait 3");
+        for (int i = 1; i <= 5; i++) s.Run($"drag GamePanel/Bottom2/txt{i} GamePanel/Middle/" + slots[i - 1]);
+        Assert.Equal("2/5", Progress(s));
     }
 
     [Fact]
