@@ -1,5 +1,5 @@
-// Stand-in for the game's file host: a path that names a file in files/ (beside the program) answers with
-// that file, and any path ending in .png, .gif or .mp3 with a tiny file of that kind (a 1x1 picture, a 1x1
+// Stand-in for the game's file host: a path that names a JSON file in files/ (beside the program) answers
+// with that file, and any path ending in .png, .gif or .mp3 with a tiny file of that kind (a 1x1 picture, a 1x1
 // GIF, one silent MP3 frame).
 using System;
 using System.IO;
