@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 public class KeyboardTests
@@ -30,5 +31,18 @@ public class KeyboardTests
         s.Run("click ChemistryNumberKeyboardPanel/btn2", "click ChemistryNumberKeyboardPanel/btnMaterialList1");
         Assert.Contains("changeTextAction(\"②H₂O\")", s.Run("click ChemicalSubstancesKeyboard/MaterialPanelList1/Viewport/Content/H₂O"));
         Assert.Contains("inputEndAction(\"②H₂O\")", s.Run("click ChemicalSubstancesKeyboard/btnChemicalSubstancesConfirmInput"));
+
+        // The six tabs are one group: a tab left for another and the number pad shows again.
+        s = Open(1);
+        s.Run("click ChemistryNumberKeyboardPanel/btnMaterialList0", "toggle ChemicalSubstancesKeyboard/togMaterialList4",
+            "toggle ChemicalSubstancesKeyboard/togMaterialList0", "click ChemistryNumberKeyboardPanel/btnMaterialList0");
+        Assert.Equal(new[] { "togMaterialList1 [on]", "MaterialPanelList0" }, Shown(s));
+        s.Run("click ChemistryNumberKeyboardPanel/btnMaterialList3");
+        Assert.Equal(new[] { "togMaterialList4 [on]", "MaterialPanelList3" }, Shown(s));
     }
+
+    /// <summary>The substance keyboard's tabs that are on and its panels that show.</summary>
+    static string[] Shown(Session s) =>
+        s.Run("show ChemicalSubstancesKeyboard").Split('\n').Select(l => l.TrimEnd()).Where(l => l.StartsWith("  togMaterialList") && l.EndsWith("[on]") || l.StartsWith("  MaterialPanelList"))
+            .Select(l => l.Trim()).ToArray();
 }
