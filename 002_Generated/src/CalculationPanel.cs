@@ -367,6 +367,7 @@ public class CalculationPanel : BaseItem
         _TexBelowNumber.text = (_ImaPullPrefabList.Count - AbovePointObjectList.Count).ToString();
     }
     private int nowPullPrefabListIndex;
+    private Coroutine _WaitEnterNextCoroutine;
 
     private void EnterNext()
     {
@@ -465,6 +466,7 @@ public class CalculationPanel : BaseItem
         SoundController.GetSoundManagement.StopPlay(_BGSourceId);
         _BGSourceId = 0;
         StopAllCoroutines();
+        _WaitEnterNextCoroutine = null;
        transform.DOKill();
     }
 
@@ -474,7 +476,7 @@ public class CalculationPanel : BaseItem
     private void Initi()
     {
         _SelectiveClearanceController.gameObject.SetActive(true);
-        _ToggleGuanKa1.isOn = true;
+        _ToggleGuanKa1.SetIsOnWithoutNotify(true);
         SetGameControlShowOrHide(false);
         _ImaPullPrefab.gameObject.SetActive(false);
         _ImaHandPrefab.gameObject.SetActive(false);
@@ -571,9 +573,9 @@ public class CalculationPanel : BaseItem
         }
         // Only an exact count completes a round. The check also runs after removals, so taking a
         // group out can reach the target.
-        if (AbovePointObjectList.Count == _NowResult)
+        if (AbovePointObjectList.Count == _NowResult && _WaitEnterNextCoroutine == null)
         {
-            StartCoroutine(WaitEnterNext(3));
+            _WaitEnterNextCoroutine = StartCoroutine(WaitEnterNext(3));
         }
      
     }
@@ -596,6 +598,7 @@ public class CalculationPanel : BaseItem
         MonoSingleton<TestGirl>.Instance.OnPlayAnimation("得意");
         SoundController.GetSoundManagement.PlaySound(SoundType.StarAdditionSound);
         yield return new WaitForSeconds(WaitTime);
+        _WaitEnterNextCoroutine = null;
         EnterNext();
     }
 
