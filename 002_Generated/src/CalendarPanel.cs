@@ -82,6 +82,7 @@ public class CalendarPanel : BaseItem
 
     private List<Image> _XingXingList = new List<Image>();
     public float _XingXingStartX = -303.5f;
+    private float _XingXingStartY;
 
     int _CheckpointType;//关卡类型
     List<int> _ExtractRangeList = new List<int>();//抽取过的列表
@@ -149,6 +150,7 @@ public class CalendarPanel : BaseItem
         /// 第一颗预设体放到列表
         /// </summary>
         _ImaXingXing.gameObject.SetActive(true);
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
         // The scene star plus four clones gives exactly five stars, one per removed card.
         _XingXingList.Add(_ImaXingXing);
         for (int i = 0; i < 4; i++)
@@ -517,7 +519,7 @@ public class CalendarPanel : BaseItem
     void Initi()
     {
         _SelectiveClearanceController.gameObject.SetActive(true);
-        _ToggleGuanKa1.isOn = true;
+        _ToggleGuanKa1.SetIsOnWithoutNotify(true);
         SetGameControlShowOrHide(false);
     }
 
@@ -544,7 +546,7 @@ public class CalendarPanel : BaseItem
         {
             _XingXingList[i].sprite = _SpriteAnXingXing;
             _XingXingList[i].transform.SetParent(_XingXingParent);
-            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingList[i].transform.localPosition.y, 0);
+            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingStartY, 0);
         }
         _TexGuanKa.text = "1/5";
     }
