@@ -90,6 +90,7 @@ public class ChemicalSubstancesKeyboard : MonoBehaviour
         {
             return;
         }
+        isInit = false;
         // The five lists fill MaterialPanelList[0] to [4] in this order, so at least five panels
         // are needed.
         string[] singleList = single.Split(',');
