@@ -327,6 +327,13 @@ public class ChinaCoinPanel : BaseItem
             // The finish button only advances once the dropped coins add up to the target.
             if (temp_type3IsSatisfy == true)
             {
+                temp_type3IsSatisfy = false;
+                // As in isCountEqual, the coins stop dragging during the reward, so the sum cannot
+                // be met and finished again before they are destroyed.
+                for (int i = 0; i < list_CreateCoin.Count; i++)
+                {
+                    list_CreateCoin[i].GetComponent<UGUIApiEvent>().enabled = false;
+                }
                 StartCoroutine(EnterNextObject(3));
             }
         });
@@ -490,6 +497,11 @@ public class ChinaCoinPanel : BaseItem
     public void EnterInitiCheckpoint(int checkpointType)
     {
         completeCount = 0;//加星的次数归0
+        for (int i = 0; i < list_CreateItem.Count; i++)
+        {
+            Destroy(list_CreateItem[i]);
+        }
+        list_CreateItem.Clear();
         _CheckpointType = checkpointType;
         Debug.Log("进入的关卡" + checkpointType);
 
