@@ -409,6 +409,7 @@ public class DoTheTitle_FillEmptyTopic : NewTopicTypeBase
     {
         string[] correctAnswerType = correctAnswer.Split('；');
 
+        MyInfo = MyInfo.Replace(" ", "");
         string[] MyInfoType = MyInfo.Split('；');
 
         for (int i = 0; i < correctAnswerType.Length; i++)
@@ -423,11 +424,16 @@ public class DoTheTitle_FillEmptyTopic : NewTopicTypeBase
                 GameStart.OpenCommonConfirm("提示", "本题题目答案有误，请略过...");
                 return 0;
             }
-            // [1#] markers and all spaces are removed from the key only. The player's text was
-            // trimmed at its ends only.
+            // [1#] markers are removed from the key only. All spaces are removed from both the
+            // key and the player's text.
             correctInfo = correctInfo.Replace("[1#]", "");
             correctInfo = correctInfo.Replace("[/1#]", "");
             correctInfo = correctInfo.Replace(" ", "");
+
+            if (i >= MyInfoType.Length)
+            {
+                return 0;
+            }
 
             if (correctInfo.Contains("~"))
             {
@@ -505,7 +511,7 @@ public class DoTheTitle_FillEmptyTopic : NewTopicTypeBase
 
                 if (correctAnswer.Split('~').Length > 1)
                 {
-                    textAndGraphics_AnswerShow.OnStartInitCurText(correctAnswer.Split('~')[0] + "\n", url_Img, topicVO.grade_id, topicVO.subject_id, "#2D2D2D");
+                    textAndGraphics_AnswerShow.OnStartInitCurText(string.Join("；", correctAnswer.Split('；').Select(s => s.Split('~')[0]).ToArray()) + "\n", url_Img, topicVO.grade_id, topicVO.subject_id, "#2D2D2D");
                 }
                 else
                 {
@@ -525,7 +531,7 @@ public class DoTheTitle_FillEmptyTopic : NewTopicTypeBase
                 correctAnswer = correctAnswer.Replace("[/&1]", "");
                 if (correctAnswer.Split('~').Length > 1)
                 {
-                    textAndGraphics_AnswerShow.OnStartInitCurText(correctAnswer.Split('~')[0] + "\n", url_Img, topicVO.grade_id, topicVO.subject_id, "#2D2D2D");
+                    textAndGraphics_AnswerShow.OnStartInitCurText(string.Join("；", correctAnswer.Split('；').Select(s => s.Split('~')[0]).ToArray()) + "\n", url_Img, topicVO.grade_id, topicVO.subject_id, "#2D2D2D");
                 }
                 else
                 {
