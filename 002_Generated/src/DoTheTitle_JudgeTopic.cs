@@ -229,9 +229,12 @@ public class DoTheTitle_JudgeTopic : NewTopicTypeBase
     {
         if (isOpen == true)
         {
-            CorrectAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
-            MyAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
-            TimeOfUse.transform.GetChild(0).gameObject.SetActive(true);
+            if (CorrectAnswerShow != null)
+                CorrectAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
+            if (MyAnswerShow != null)
+                MyAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
+            if (TimeOfUse != null)
+                TimeOfUse.transform.GetChild(0).gameObject.SetActive(true);
         }
 
 
