@@ -388,6 +388,14 @@ public class DoTheTitle_MultipleTopic : NewTopicTypeBase
                     }
                 }
             }
+            // Matched items have been removed, so every item still in the list is not a correct
+            // option and turns red.
+            for (int j = 0; j < togAnswerItems.Count; j++)
+            {
+                Transform answerItem = togAnswerItems[j];
+                answerItem.GetComponent<Image>().color = MonoSingleton<UnityAndroidCommunicationDemo>.Instance.colorRed;
+                answerItem.GetChild(0).GetChild(0).GetComponent<Image>().color = MonoSingleton<UnityAndroidCommunicationDemo>.Instance.colorRed;
+            }
         }
     }
 
