@@ -128,6 +128,7 @@ public class DuoMiNuoGameDragAndDrop : MonoBehaviour, IPointerDownHandler, IPoin
             if (pointer == null)
             {
                 SetToParent(_StartParent);
+                SetRaycastTargetShowOrHide(true);
             }
             else if (pointer.name == "LiangGePoint1" || pointer.name == "LiangGePoint2")
             {
