@@ -151,7 +151,7 @@ public class DuoMiNuoGamePanel : BaseItem
     private void Initi()
     {
         _SelectiveClearanceController.gameObject.SetActive(true);
-        _ToggleGuanKa1.isOn = true;
+        _ToggleGuanKa1.SetIsOnWithoutNotify(true);
         SetGameControlShowOrHide(false);
     }
     /// <summary>
