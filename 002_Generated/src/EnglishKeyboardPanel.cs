@@ -181,6 +181,7 @@ public class EnglishKeyboardPanel : MonoBehaviour {
                 // Once the window has expired, the same key appends its first letter instead of
                 // replacing the last one.
                 strArrayIndex = 0;
+                strArray = new List<char>(btnItem.Find("Text").GetComponent<Text>().text);
                 AllToStr(strArray[strArrayIndex]);
                 strArrayIndex++;
                 timer = 0;
