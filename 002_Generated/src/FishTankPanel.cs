@@ -181,6 +181,7 @@ public class FishTankPanel : BaseItem
         Debug.Log("___________进入协程________________");
 
         // Incremented first so the count is 1-based: round 1 lights star index 0 and badge slot 0.
+        isComplete = true;
         completeCount++;
         MonoSingleton<TtsDemo>.Instance.OnClickSynthesisButton("好棒，答对了", 0);
         MonoSingleton<TestGirl>.Instance.OnPlayAnimation("得意");
@@ -210,6 +211,7 @@ public class FishTankPanel : BaseItem
             Destroy(list_Fishs[i]);
         }
         list_Fishs.Clear();
+        isComplete = false;
         // The drag script hides a tank's target number once it is filled; show both again for the
         // next round.
         obj_FishTankTxts[0].SetActive(true);
@@ -260,6 +262,7 @@ public class FishTankPanel : BaseItem
     public void EnterInitiCheckpoint(int checkpointType)
     {
         completeCount = 0;
+        isComplete = false;
         _CheckpointType = checkpointType;
         Debug.Log("进入的关卡" + checkpointType);
         if (1 == checkpointType)
@@ -589,7 +592,7 @@ public class FishTankPanelDrag : MonoBehaviour, IBeginDragHandler, IDragHandler,
             fishTankPanel.obj_FishTankTxts[1].SetActive(true);
             isFillFishTank2 = false;
         }
-        if (isFillFishTank1 && isFillFishTank2)
+        if (isFillFishTank1 && isFillFishTank2 && !fishTankPanel.isComplete)
         {
             // Runs on this fish, so the panel's StopAllCoroutines does not stop it. Steps after
             // the fish are destroyed still run in that same frame, before Unity removes them.
