@@ -29,7 +29,7 @@ public class FruitStandPanel : BaseItem
     /// fruit and stickers scale by 1 + 0.2 × this value. For 1024×768, 1.778 - 1.333 ≈ 0.444, which
     /// gives a scale of about 1.089.
     /// </summary>
-    private float _ScreenProportion = 16f / 9 - 1f * Screen.width / Screen.height;
+    private float _ScreenProportion;
     private Transform _GameBg;
     private Transform _GameControl;
     private Transform _TwoBoxes;
@@ -82,6 +82,7 @@ public class FruitStandPanel : BaseItem
 
     private void Awake()
     {
+        _ScreenProportion = 16f / 9 - 1f * Screen.width / Screen.height;
         _GameBg = transform.Find("GameBg");
         _GameControl = transform.Find("GameControl");
         _TwoBoxes = _GameControl.Find("TwoBoxes");
@@ -288,7 +289,7 @@ public class FruitStandPanel : BaseItem
     private void Initi()
     {
         _SelectiveClearanceController.gameObject.SetActive(true);
-        _ToggleGuanKa1.isOn = true;
+        _ToggleGuanKa1.SetIsOnWithoutNotify(true);
         SetGameControlShowOrHide(false);
     }
 
