@@ -265,7 +265,8 @@ public class HiddenNumberPanel : BaseItem
             if (hit.collider != null)
             {
                 // 一号响应区域有通关信息
-                if (hit.transform.name == "AnswerNumber1" && (Number.name) == (temp_AnswerNumber4_1.ToString()))
+                if (hit.transform.name == "AnswerNumber1" && (Number.name) == (temp_AnswerNumber4_1.ToString())
+                    && !(TargetPutInCount == 2 && list_AnswerNumber.Contains(AnswerAreas[1].transform.GetChild(0).transform.Find((Index).ToString()))))
                 {
                     // For a one-digit answer AnswerNumber1 is the only slot; for a two-digit
                     // answer it is the tens slot. A tile counts only if its name matches the
@@ -290,7 +291,8 @@ public class HiddenNumberPanel : BaseItem
                 }
 
                 // 二号响应区域有通关信息
-                if (hit.transform.name == "AnswerNumber2" && (Number.name) == (temp_AnswerNumber4_2.ToString()))
+                if (hit.transform.name == "AnswerNumber2" && (Number.name) == (temp_AnswerNumber4_2.ToString())
+                    && !list_AnswerNumber.Contains(AnswerAreas[1].transform.GetChild(1).transform.Find((Index).ToString())))
                 {
                     Transform transform = AnswerAreas[1].transform.GetChild(1).transform.Find((Index).ToString());
                     transform.gameObject.SetActive(true);
@@ -312,6 +314,7 @@ public class HiddenNumberPanel : BaseItem
                     // 统一关闭元素
                     list_AnswerNumber[i].gameObject.SetActive(false);
                 }
+                list_AnswerNumber.Clear();
 
                 // 隐藏遮罩的数字
                 if (TargetPutInCount == 1)
