@@ -21,6 +21,7 @@ public class PatternPanel : BaseItem
     private Transform _XingXingParent;
     private Image _ImaXingXing;
     private List<Image> _XingXingList = new List<Image>();
+    private float _XingXingStartY;
     /// <summary>
     /// Star i sits at x = -303.5 + 22·i, so the fifth star (i = 4) is at -215.5.
     /// </summary>
@@ -137,6 +138,7 @@ public class PatternPanel : BaseItem
 
         _XingXingParent = _GameCommunal.transform.Find("XingXingParent");
         _ImaXingXing = _XingXingParent.transform.Find("ImaXingXing").GetComponent<Image>();
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
 
         _ImaCuoWuPoint = _GameCommunal.transform.Find("ImaCuoWuPoint");
 
@@ -571,10 +573,10 @@ public class PatternPanel : BaseItem
     {
         for (int i = 0; i < _XingXingList.Count; i++)
         {
-            // Puts every star back to dim under the top bar, 22 apart on x, keeping each star's y.
+            // Puts every star back to dim under the top bar, 22 apart on x, at the bar row's y.
             _XingXingList[i].sprite = _SpriteAnXingXing;
             _XingXingList[i].transform.SetParent(_XingXingParent);
-            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22.0f, _XingXingList[i].transform.localPosition.y, 0.0f);
+            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22.0f, _XingXingStartY, 0.0f);
         }
         _TexGuanKa.text = "0/5";
     }
