@@ -166,8 +166,10 @@ public class RealPK_ChoiceTopic_New : NewTopicTypeBase
     {
         if (isOpen)
         {
-            CorrectAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
-            MyAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
+            if (CorrectAnswerShow != null)
+                CorrectAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
+            if (MyAnswerShow != null)
+                MyAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
         }
 
         if (CorrectAnswerShow != null)
