@@ -175,8 +175,10 @@ public class RealPK_MultipleTopic_New : NewTopicTypeBase
     {
         if (isOpen)
         {
-            CorrectAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
-            MyAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
+            if (CorrectAnswerShow != null)
+                CorrectAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
+            if (MyAnswerShow != null)
+                MyAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
         }
         if (CorrectAnswerShow != null)
             CorrectAnswerShow.gameObject.SetActive(isOpen);
@@ -303,24 +305,19 @@ public class RealPK_MultipleTopic_New : NewTopicTypeBase
         }
         else
         {
-            for (int i = 0; i < correctAnswerList.Count; i++)
+            for (int j = 0; j < togAnswerItems.Count; j++)
             {
-                for (int j = 0; j < togAnswerItems.Count; j++)
-                {
-                    Transform _item = togAnswerItems[j];
+                Transform _item = togAnswerItems[j];
 
-                    if (_item.name.Split('_')[1] == correctAnswerList[i])
-                    {
-                        _item.GetComponent<Image>().color = UnityAndroidCommunicationDemo.Instance.colorGreen;
-                        _item.GetChild(0).GetChild(0).GetComponent<Image>().color = UnityAndroidCommunicationDemo.Instance.colorGreen;
-                        togAnswerItems.Remove(_item);
-                        break;
-                    }
-                    else
-                    {
-                        _item.GetComponent<Image>().color = UnityAndroidCommunicationDemo.Instance.colorRed;
-                        _item.GetChild(0).GetChild(0).GetComponent<Image>().color = UnityAndroidCommunicationDemo.Instance.colorRed;
-                    }
+                if (correctAnswerList.Contains(_item.name.Split('_')[1]))
+                {
+                    _item.GetComponent<Image>().color = UnityAndroidCommunicationDemo.Instance.colorGreen;
+                    _item.GetChild(0).GetChild(0).GetComponent<Image>().color = UnityAndroidCommunicationDemo.Instance.colorGreen;
+                }
+                else
+                {
+                    _item.GetComponent<Image>().color = UnityAndroidCommunicationDemo.Instance.colorRed;
+                    _item.GetChild(0).GetChild(0).GetComponent<Image>().color = UnityAndroidCommunicationDemo.Instance.colorRed;
                 }
             }
         }
