@@ -16,6 +16,7 @@ public class TrainTimePanel : BaseItem
     private Image _ImaXingXing;
     private List<Image> _XingXingList = new List<Image>();
     public float _XingXingStartX = -303.5f;
+    private float _XingXingStartY;
 
 
     private Transform _ImaCuoWuPoint;
@@ -52,6 +53,7 @@ public class TrainTimePanel : BaseItem
         _GameCommunal = transform.Find("GameCommunal");
         _XingXingParent = _GameCommunal.transform.Find("XingXingParent");
         _ImaXingXing = _XingXingParent.transform.Find("ImaXingXing").GetComponent<Image>();
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
 
         _ImaCuoWuPoint = _GameCommunal.transform.Find("ImaCuoWuPoint");
 
@@ -882,7 +884,7 @@ public class TrainTimePanel : BaseItem
         {
             _XingXingList[i].sprite = _SpriteAnXingXing;
             _XingXingList[i].transform.SetParent(_XingXingParent);
-            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingList[i].transform.localPosition.y, 0);
+            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingStartY, 0);
         }
         _TexGuanKa.text = "0/5";
     }
