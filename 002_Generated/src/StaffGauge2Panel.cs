@@ -440,7 +440,7 @@ public class StaffGauge2Panel : BaseItem
     private void Initi()
     {
         _SelectiveClearanceController.gameObject.SetActive(true);
-        _ToggleGuanKa1.isOn = true;
+        _ToggleGuanKa1.SetIsOnWithoutNotify(true);
         SetGameControlShowOrHide(false);
     }
 
