@@ -55,6 +55,7 @@ public class CalculationPanel : BaseItem
     public Sprite _SpriteAnXingXing;//暗星星
     private List<Image> _XingXingList = new List<Image>();//所有星星的
     public float _XingXingStartX = -303.5f;
+    private float _XingXingStartY;
     private int CheckpointStartNum;//关卡起始
     private int CheckpointEndNum;//关卡结束
     private List<int> GuanKaNumList;//根据关卡范围得到得结果(顺序由小 到大)
@@ -106,6 +107,7 @@ public class CalculationPanel : BaseItem
         _GameCommunal = transform.Find("GameCommunal");
         _XingXingParent = _GameCommunal.transform.Find("XingXingParent");
         _ImaXingXing = _XingXingParent.transform.Find("ImaXingXing").GetComponent<Image>();
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
         _ImaCuoWuPoint = _GameCommunal.transform.Find("ImaCuoWuPoint");
         _GuanKaParent = _GameCommunal.transform.Find("GuanKaParent");
         _ImaGuanKa = _GuanKaParent.transform.Find("ImaGuanKa").GetComponent<Image>();
@@ -491,7 +493,7 @@ public class CalculationPanel : BaseItem
         {
             _XingXingList[i].sprite = _SpriteAnXingXing;
             _XingXingList[i].transform.SetParent(_XingXingParent);
-            _XingXingList[i].transform.localPosition = new Vector3((_XingXingStartX + i * 22),_XingXingList[i].transform.localPosition.y);
+            _XingXingList[i].transform.localPosition = new Vector3((_XingXingStartX + i * 22),_XingXingStartY);
         }
        
         _TexGuanKa.text = "1/5";

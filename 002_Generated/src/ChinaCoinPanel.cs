@@ -23,6 +23,7 @@ public class ChinaCoinPanel : BaseItem
     private Transform _ImaGuanKaXingXingParent;
     private List<Image> _XingXingList = new List<Image>();
     public float _XingXingStartX = -303.5f;
+    private float _XingXingStartY;
     public Sprite _SpriteAnXingXing;//星星点亮前的精灵
     public Sprite _SpriteLiangXingXing;//星星点亮后的精灵
 
@@ -143,6 +144,7 @@ public class ChinaCoinPanel : BaseItem
         _GameCommunal = transform.Find("GameCommunal");
         _XingXingParent = _GameCommunal.transform.Find("XingXingParent");
         _ImaXingXing = _XingXingParent.transform.Find("ImaXingXing").GetComponent<Image>();
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
         _ImaCuoWuPoint = _GameCommunal.transform.Find("ImaCuoWuPoint");
         _GuanKaParent = _GameCommunal.transform.Find("GuanKaParent");
         _ImaGuanKa = _GuanKaParent.transform.Find("ImaGuanKa").GetComponent<Image>();
@@ -1226,7 +1228,7 @@ public class ChinaCoinPanel : BaseItem
             img.transform.SetParent(_XingXingParent);
             // Stars are laid out 22 units apart starting at _XingXingStartX: -303.5, -281.5 ...
             // -215.5.
-            img.transform.localPosition = new Vector3(_XingXingStartX + i * 22, img.transform.localPosition.y, 0);
+            img.transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingStartY, 0);
         }
 
         _TexGuanKa.text = "0/5";

@@ -70,6 +70,7 @@ public class DuoMiNuoGamePanel : BaseItem
         _GameCommunal = this.transform.Find("GameCommunal");
         _XingXingParent = _GameCommunal.transform.Find("XingXingParent");
         _ImaXingXing = _XingXingParent.transform.Find("ImaXingXing").GetComponent<Image>();
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
         _ImaCuoWuPoint = _GameCommunal.transform.Find("ImaCuoWuPoint");
 
         _GuanKaParent = _GameCommunal.transform.Find("GuanKaParent");
@@ -168,6 +169,7 @@ public class DuoMiNuoGamePanel : BaseItem
     Dictionary<string, LiangGePointInfo> _PointNum = new Dictionary<string, LiangGePointInfo>();
     private List<Image> _XingXingList = new List<Image>();
     public float _XingXingStartX = -303.5f;
+    private float _XingXingStartY;
     #endregion
 
     #region 关卡算法
@@ -256,7 +258,7 @@ public class DuoMiNuoGamePanel : BaseItem
         {
             _XingXingList[i].sprite = _SpriteAnXingXing;
             _XingXingList[i].transform.SetParent(_XingXingParent);
-            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + (i * 22), _XingXingList[i].transform.localPosition.y, 0);
+            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + (i * 22), _XingXingStartY, 0);
         }
         _TexGuanKa.text = "1/5";
     }

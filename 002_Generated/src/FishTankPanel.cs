@@ -30,6 +30,7 @@ public class FishTankPanel : BaseItem
     /// at -303.5 + 88 = -215.5.
     /// </summary>
     public float _XingXingStartX = -303.5f;
+    private float _XingXingStartY;
 
     private Transform _SelectiveClearanceController;
     private Text _TexGuanKaType;
@@ -78,6 +79,7 @@ public class FishTankPanel : BaseItem
         _GameCommunal = transform.Find("GameCommunal");
         _XingXingParent = _GameCommunal.transform.Find("XingXingParent");
         _ImaXingXing = (_XingXingParent.transform.Find("ImaXingXing")).GetComponent<Image>();
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
         _ImaCuoWuPoint = _GameCommunal.transform.Find("ImaCuoWuPoint");
         _GuanKaParent = _GameCommunal.transform.Find("GuanKaParent");
         _ImaGuanKa = (_GuanKaParent.transform.Find("ImaGuanKa")).GetComponent<Image>();
@@ -468,8 +470,8 @@ public class FishTankPanel : BaseItem
         {
             _XingXingList[i].sprite = _SpriteAnXingXing;
             _XingXingList[i].transform.SetParent(_XingXingParent);
-            // Keeps each star's y and lays the row out from _XingXingStartX in 22-unit steps.
-            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + (i * 22f), _XingXingList[i].transform.localPosition.y, 0);
+            // Puts each star at the row's y and lays the row out from _XingXingStartX in 22-unit steps.
+            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + (i * 22f), _XingXingStartY, 0);
         }
 
         _TexGuanKa.text = "0/5";

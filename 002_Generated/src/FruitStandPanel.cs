@@ -56,6 +56,7 @@ public class FruitStandPanel : BaseItem
     private Transform _ImaGuanKaXingXingParent;
     private List<Image> _XingXingList = new List<Image>();
     public float _XingXingStartX = -303.5f;
+    private float _XingXingStartY;
     public Sprite _SpriteLiangXingXing;
     public Sprite _SpriteAnXingXing;
     private Transform _SelectiveClearanceController;
@@ -107,6 +108,7 @@ public class FruitStandPanel : BaseItem
         _GameCommunal = transform.Find("GameCommunal");
         _XingXingParent = _GameCommunal.transform.Find("XingXingParent");
         _ImaXingXing = _XingXingParent.transform.Find("ImaXingXing").GetComponent<Image>();
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
         _ImaCuoWuPoint = _GameCommunal.transform.Find("ImaCuoWuPoint");
         _GuanKaParent = _GameCommunal.transform.Find("GuanKaParent");
         _ImaGuanKa = _GuanKaParent.transform.Find("ImaGuanKa").GetComponent<Image>();
@@ -309,7 +311,7 @@ public class FruitStandPanel : BaseItem
             _XingXingList[i].transform.SetParent(_XingXingParent);
             // Stars are spaced 22 units apart from _XingXingStartX: -303.5, -281.5, and onward to
             // -215.5.
-            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingList[i].transform.localPosition.y);
+            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingStartY);
         }
 
         _TexGuanKa.text = "1/5";

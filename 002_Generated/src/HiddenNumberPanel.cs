@@ -47,6 +47,7 @@ public class HiddenNumberPanel : BaseItem
 
     /// <summary> 星星起始位置X </summary>
     public float _XingXingStartX = -303.5f;
+    private float _XingXingStartY;
 
     /// <summary> 选择关卡控制器 </summary>
     private Transform _SelectiveClearanceController;
@@ -168,6 +169,7 @@ public class HiddenNumberPanel : BaseItem
         _GameCommunal = transform.Find("GameCommunal");
         _XingXingParent = _GameCommunal.transform.Find("XingXingParent");
         _ImaXingXing = _XingXingParent.transform.Find("ImaXingXing").GetComponent<Image>();
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
         _ImaCuoWuPoint = _GameCommunal.transform.Find("ImaCuoWuPoint");
         _GuanKaParent = _GameCommunal.transform.Find("GuanKaParent");
         _ImaGuanKa = _GuanKaParent.transform.Find("ImaGuanKa").GetComponent<Image>();
@@ -733,7 +735,7 @@ public class HiddenNumberPanel : BaseItem
             _XingXingList[i].sprite = _SpriteAnXingXing;
             _XingXingList[i].transform.SetParent(_XingXingParent);
             _XingXingList[i].transform.localPosition =
-                new Vector3(_XingXingStartX + i * 22, _XingXingList[i].transform.localPosition.y, 0);
+                new Vector3(_XingXingStartX + i * 22, _XingXingStartY, 0);
         }
         _TexGuanKa.text = "0/5";
     }

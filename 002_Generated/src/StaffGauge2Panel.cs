@@ -16,6 +16,7 @@ public class StaffGauge2Panel : BaseItem
     /// -215.5.
     /// </summary>
     public float _XingXingStartX = -303.5f;                                          //默认计算X坐标
+    private float _XingXingStartY;
 
     public Sprite _ShuRuKuangBg;                                                     //输入框背景
     public Sprite _CuoWuShuRuKuangBg;                                                //输入错误框背景
@@ -165,6 +166,7 @@ public class StaffGauge2Panel : BaseItem
         _GameCommunal = transform.Find("GameCommunal");
         _XingXingParent = _GameCommunal.transform.Find("XingXingParent");
         _ImaXingXing = _XingXingParent.transform.Find("ImaXingXing").GetComponent<Image>();
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
         _ImaCuoWuPoint = _GameCommunal.transform.Find("ImaCuoWuPoint");
         _GuanKaParent = _GameCommunal.transform.Find("GuanKaParent");
         _ImaGuanKa = _GuanKaParent.transform.Find("ImaGuanKa").GetComponent<Image>();
@@ -465,8 +467,8 @@ public class StaffGauge2Panel : BaseItem
         {
             _XingXingList[i].sprite = _SpriteAnXingXing;
             _XingXingList[i].transform.SetParent(_XingXingParent);
-            // Puts each star back in the row at x = start + i*22, keeping its y.
-            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingList[i].transform.localPosition.y, 0);
+            // Puts each star back in the row at x = start + i*22, at the row's y.
+            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingStartY, 0);
         }       
         _TexGuanKa.text = "1/5";
     }

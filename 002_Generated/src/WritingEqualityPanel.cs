@@ -19,6 +19,7 @@ public class WritingEqualityPanel : BaseItem
     public Sprite _SpriteAnXingXing;
     public Sprite _SpriteLiangXingXing;
     public float _XingXingStartX = -303.5f;
+    private float _XingXingStartY;
     private Transform _ImaCuoWuPoint;
     private Transform _GuanKaParent;
     private Image _ImaGuanKa;
@@ -108,6 +109,7 @@ public class WritingEqualityPanel : BaseItem
         _GameCommunal = transform.Find("GameCommunal");
         _XingXingParent = _GameCommunal.transform.Find("XingXingParent");
         _ImaXingXing = _XingXingParent.transform.Find("ImaXingXing").GetComponent<Image>();
+        _XingXingStartY = _ImaXingXing.transform.localPosition.y;
         _ImaCuoWuPoint = _GameCommunal.transform.Find("ImaCuoWuPoint");
         _GuanKaParent = _GameCommunal.transform.Find("GuanKaParent");
         _ImaGuanKa = _GuanKaParent.transform.Find("ImaGuanKa").GetComponent<Image>();
@@ -894,7 +896,7 @@ public class WritingEqualityPanel : BaseItem
             _XingXingList[i].transform.SetParent(_XingXingParent);
             // Stars return to the row with the dark sprite, 22 units apart from _XingXingStartX.
             // With -303.5 the fifth sits at -303.5 + 4 × 22 = -215.5.
-            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingList[i].transform.localPosition.y, 0);
+            _XingXingList[i].transform.localPosition = new Vector3(_XingXingStartX + i * 22, _XingXingStartY, 0);
         }
         // Matches the five equations required per round.
         _TexGuanKa.text = "0/5";
