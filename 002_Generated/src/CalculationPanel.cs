@@ -9,10 +9,10 @@ using UnityEngine.UI;
 public class CalculationPanel : BaseItem
 {
     /// <summary>
-    /// This is computed once when the component is created, as 16/9 minus width/height. It is 0 on
+    /// This is computed once in Awake, as 16/9 minus width/height. It is 0 on
     /// 1920×1080, about −0.44 on 2400×1080 and +0.44 on 1024×768, and it scales dot spacing.
     /// </summary>
-    private float screenProportion = ((16f / 9f)-((Screen.width*1.0f) / (Screen.height)));
+    private float screenProportion;
     private List<Image> _ImaPullPrefabList = new List<Image>();//牵引的物体
     private List<Image> _ImaHandPrefabList = new List<Image>();
     /// <summary>
@@ -90,6 +90,7 @@ public class CalculationPanel : BaseItem
     /// </summary>
     private void Awake()
     {
+        screenProportion = ((16f / 9f)-((Screen.width*1.0f) / (Screen.height)));
         _GameBg = transform.Find("GameBg");
         _GameControl = transform.Find("GameControl");
         _PullPrefabStartPoint = _GameControl.Find("PullPrefabStartPoint");

@@ -56,7 +56,7 @@ public class CalendarPanel : BaseItem
     public Sprite _SpriteLiangXingXing;
     public Sprite _SpriteAnXingXing;
 
-    private float _ScreenProportion = 1.0f * Screen.width / Screen.height - 16.0f / 9.0f;//屏幕比例
+    private float _ScreenProportion;//屏幕比例
 
     private Transform _SelectiveClearanceController;
     private Text _TexGuanKaType;
@@ -93,6 +93,7 @@ public class CalendarPanel : BaseItem
 
     void Awake()
     {
+        _ScreenProportion = 1.0f * Screen.width / Screen.height - 16.0f / 9.0f;
         _GameBg = transform.Find("GameBg");
         _GameControl = transform.Find("GameControl");
         _CalendarTypeParent = _GameControl.Find("CalendarTypeParent");
