@@ -270,11 +270,13 @@ public class DoTheTitle_FillEmptyTopic : NewTopicTypeBase
     {
         if (isOpen == true)
         {
-            MyAnswerShowTex.transform.GetChild(0).gameObject.SetActive(true);
-            TimeOfUse.transform.GetChild(0).gameObject.SetActive(true);
+            if (MyAnswerShowTex != null)
+                MyAnswerShowTex.transform.GetChild(0).gameObject.SetActive(true);
+            if (TimeOfUse != null)
+                TimeOfUse.transform.GetChild(0).gameObject.SetActive(true);
 
             //如果文字高度小于60，则调节位置
-            if (textAndGraphics_AnswerShow.GetComponent<RectTransform>().sizeDelta.y<60)
+            if (textAndGraphics_AnswerShow != null && textAndGraphics_AnswerShow.GetComponent<RectTransform>().sizeDelta.y<60)
             {
                 Vector3 vector3_temp = textAndGraphics_AnswerShow.transform.GetChild(0).transform.localPosition;
                 vector3_temp.y = 20;

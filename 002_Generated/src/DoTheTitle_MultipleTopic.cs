@@ -202,13 +202,14 @@ public class DoTheTitle_MultipleTopic : NewTopicTypeBase
 
     public override void OpenOther(bool isOpen, int type = 0)
     {
-        // Opening needs all three texts to exist, because their children are used before the null
-        // checks. The null checks only cover closing.
         if (isOpen)
         {
-            CorrectAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
-            MyAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
-            TimeOfUse.transform.GetChild(0).gameObject.SetActive(true);
+            if (CorrectAnswerShow != null)
+                CorrectAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
+            if (MyAnswerShow != null)
+                MyAnswerShow.transform.GetChild(0).gameObject.SetActive(true);
+            if (TimeOfUse != null)
+                TimeOfUse.transform.GetChild(0).gameObject.SetActive(true);
         }
         if (CorrectAnswerShow != null)
         {
