@@ -822,8 +822,10 @@ public class FruitStandPanel : BaseItem
         // Every result is between 10 and 40, so it always has two digits. pointIndex 0 is the tens
         // digit and 1 is the units digit, and any other index is out of range.
         char[] SR = _NowResult.ToString().ToCharArray();
-        if (nowNum == int.Parse(SR[pointIndex].ToString()))
+        // A digit counts only while the sum is unsolved and once per slot.
+        if (!_IsComplete && nowNum == int.Parse(SR[pointIndex].ToString()) && !_FilledPointList.Contains(pointIndex))
         {
+            _FilledPointList.Add(pointIndex);
             NumCount += 1;
             IsTrues = true;
         }
@@ -833,6 +835,7 @@ public class FruitStandPanel : BaseItem
         if (NumCount >= 2)
         {
             NumCount = 0;
+            _FilledPointList.Clear();
             _IsComplete = true;
             StartCoroutine(WaitEnterNext(3));
         }
@@ -842,4 +845,5 @@ public class FruitStandPanel : BaseItem
     }
 
     private int NumCount;
+    private List<int> _FilledPointList = new List<int>();
 }
