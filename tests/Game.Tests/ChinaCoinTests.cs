@@ -79,5 +79,10 @@ public class ChinaCoinTests
         for (int i = 0; i < pick.Count; i++) s.Run(Drag(pick[i], $"obj_ItemRedCashBox2 {i % 4 * 100 - 150} {i / 4 * 100 - 50}"));
         s.Run("click obj_ItemRedCashBox2/0/0");
         Assert.Equal("1/5", Progress(s));
+
+        // During the reward neither a second press nor a coin taken out and put back finishes again.
+        s.Run("click obj_ItemRedCashBox2/0/0", Drag(pick[0], "."));
+        s.Run(Drag(pick[0], "obj_ItemRedCashBox2 -150 -50"), "click obj_ItemRedCashBox2/0/0");
+        Assert.Equal("1/5", Progress(s));
     }
 }
