@@ -19,6 +19,8 @@ public class CalculationTests
         var star = s.Player.Obj("GameCommunal/GuanKaParent/ImaGuanKaXingXingParent").transform.GetChild(0).GetChild(0);
         Assert.Equal("_SpriteLiangXingXing", star.GetComponent<Image>().sprite.name);
 
+        // Taking the group out and back in during the pause does not start a second round change.
+        s.Run("drag GameControl/AbovePointParent/ImaPullPrefab(Clone) GameControl/BelowPointParent", "click GameControl/BelowPointParent/ImaPullPrefab(Clone)");
         s.Run("wait 3");
         Assert.Equal("2/5", s.Get<Text>("GameCommunal/GuanKaParent/ImaGuanKa/TexGuanKa").text);
         Assert.Equal("2", s.Get<Text>("GameControl/ImaNowResult/TexNowResult").text);
@@ -28,5 +30,14 @@ public class CalculationTests
 
         s.Run("back");
         Assert.Null(Singleton_My<UIManager>.Instance.FindWndByName(Prefab));
+    }
+
+    [Fact]
+    public void EnteringAgainAfterAnotherLevelShowsTheLevelSelection()
+    {
+        var s = new Session();
+        s.Run("open " + Prefab + " EnterGame", "toggle SelectiveClearanceController/GuankaGroup/ToggleGuanKa2", "open " + Prefab + " EnterGame");
+        Assert.True(s.Player.Obj("SelectiveClearanceController").activeSelf);
+        Assert.True(s.Get<Toggle>("SelectiveClearanceController/GuankaGroup/ToggleGuanKa1").isOn);
     }
 }

@@ -26,6 +26,9 @@ public class FishTankTests
         Assert.Equal("1/5", s.Get<Text>("GameCommunal/GuanKaParent/ImaGuanKa/TexGuanKa").text);
         var star = s.Player.Obj("GameCommunal/GuanKaParent/ImaGuanKaXingXingParent").transform.GetChild(0).GetChild(0);
         Assert.Equal("_SpriteLiangXingXing", star.GetComponent<Image>().sprite.name);
+        // A fish dropped again during the pause, with both tanks still full, does not win again.
+        s.Run("drag obj_FishTanks1/obj_Fish(Clone) obj_SmallFishTank2");
+        Assert.Equal("1/5", s.Get<Text>("GameCommunal/GuanKaParent/ImaGuanKa/TexGuanKa").text);
         s.Run("wait 4");
         Assert.Equal(0, s.Player.Obj("obj_FishTanks0").transform.childCount);
 

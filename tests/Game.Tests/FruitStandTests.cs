@@ -16,9 +16,13 @@ public class FruitStandTests
 
         s.Run("drag GameControl/ResultNumberParent/2/0 GameControl/ResultPoint/ImaResultPoint0");
         Assert.Equal(0, s.Player.Obj("GameControl/ResultPoint/ImaResultPoint0").transform.childCount);
+        // The tens digit dropped twice does not solve the sum.
         s.Run("drag GameControl/ResultNumberParent/1/0 GameControl/ResultPoint/ImaResultPoint0",
-            "drag GameControl/ResultNumberParent/0/0 GameControl/ResultPoint/ImaResultPoint1");
-        var star = s.Player.Obj("GameCommunal/GuanKaParent/ImaGuanKaXingXingParent").transform.GetChild(0).GetChild(0);
+            "drag GameControl/ResultNumberParent/1/#0 GameControl/ResultPoint/ImaResultPoint0");
+        var slot = s.Player.Obj("GameCommunal/GuanKaParent/ImaGuanKaXingXingParent").transform.GetChild(0);
+        Assert.Equal(0, slot.childCount);
+        s.Run("drag GameControl/ResultNumberParent/0/0 GameControl/ResultPoint/ImaResultPoint1");
+        var star = slot.GetChild(0);
         Assert.Equal("_SpriteLiangXingXing", star.GetComponent<Image>().sprite.name);
 
         s.Run("wait 3");

@@ -30,4 +30,18 @@ public class HiddenNumberTests
         s.Run("back");
         Assert.Null(Singleton_My<UIManager>.Instance.FindWndByName(Prefab));
     }
+
+    [Fact]
+    public void TheTensDigitDroppedTwiceLeavesATwoDigitAnswerOpen()
+    {
+        var s = new Session();
+        s.Run("open " + Prefab + " UImsg_OpenWnd", "toggle SelectiveClearanceController/GuankaGroup/ToggleGuanKa4");
+        // Level 4 steps by 5, so its answer always has two digits.
+        int answer = int.Parse(s.Get<Text>("GamePanel/GameTop/Number3/txt_Number3").text) + 5;
+        s.Run("drag GamePanel/DragNumber/Number/" + answer / 10 + " AnswerAreas1/AnswerNumber1",
+            "drag GamePanel/DragNumber/Number/" + answer / 10 + " AnswerAreas1/AnswerNumber1");
+        Assert.Equal("0/5", s.Get<Text>("GameCommunal/GuanKaParent/ImaGuanKa/TexGuanKa").text);
+        s.Run("drag GamePanel/DragNumber/Number/" + answer % 10 + " AnswerAreas1/AnswerNumber2");
+        Assert.Equal("1/5", s.Get<Text>("GameCommunal/GuanKaParent/ImaGuanKa/TexGuanKa").text);
+    }
 }

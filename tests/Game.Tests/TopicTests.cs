@@ -84,6 +84,9 @@ public class TopicTests
         var s = Open(Title, "FillEmptyTopic_", "DoTheTitle_FillEmptyTopic", "CheckTheAnswersBackAction");
         Assert.Contains("CheckTheAnswersBackAction(1)", s.Run("call FillEmptyTopic_ DoTheTitle_FillEmptyTopic InitData {\"id\":10,\"title\":\"[1#] [/1#]\",\"answer\":\"[1#]Cat [/1#]\"} \"\" \"\" 0",
             "call FillEmptyTopic_" + Blank + "0/TEXDraw TEXDraw set_text \" cat \"", "call FillEmptyTopic_ DoTheTitle_FillEmptyTopic OnSubmitAnswers"));
+        // An answer with a space inside, typed as the key gives it, is right.
+        Assert.Contains("CheckTheAnswersBackAction(1)", s.Run("call FillEmptyTopic_ DoTheTitle_FillEmptyTopic InitData {\"id\":11,\"title\":\"[1#] [/1#]\",\"answer\":\"ice cream\"} \"\" \"\" 0",
+            "call FillEmptyTopic_" + Blank + "0/TEXDraw TEXDraw set_text \"ice cream\"", "call FillEmptyTopic_ DoTheTitle_FillEmptyTopic OnSubmitAnswers"));
     }
 
     [Fact]
