@@ -826,15 +826,13 @@ public class FruitStandPanel : BaseItem
         if (!_IsComplete && nowNum == int.Parse(SR[pointIndex].ToString()) && !_FilledPointList.Contains(pointIndex))
         {
             _FilledPointList.Add(pointIndex);
-            NumCount += 1;
             IsTrues = true;
         }
 
-        // The sum counts as solved after two correct digit drops. _IsComplete then blocks box
+        // The sum counts as solved once both digit slots are filled. _IsComplete then blocks box
         // clicks until EnterNext1 clears it.
-        if (NumCount >= 2)
+        if (_FilledPointList.Count >= 2)
         {
-            NumCount = 0;
             _FilledPointList.Clear();
             _IsComplete = true;
             StartCoroutine(WaitEnterNext(3));
@@ -844,6 +842,5 @@ public class FruitStandPanel : BaseItem
         return IsTrues;
     }
 
-    private int NumCount;
     private List<int> _FilledPointList = new List<int>();
 }
