@@ -312,19 +312,20 @@ public class HorTypewritingPanel : MonoBehaviour, IPointerDownHandler, IPointerU
     /// </summary>
     public void SwitchChineseInput() {
         Debug.Log(" ------------ 切换中文输入 --------------- ");
-        btnChangeChina.text = "";
         // The panel is hidden by scale while the system input field takes the text. Listeners are
-        // removed first so repeated calls do not stack. Both fields share the same handlers.
+        // removed first so repeated calls do not stack, and so clearing the field does not call the
+        // previous session's handler. Both fields share the same handlers.
         transform.localScale = Vector3.zero;
         btnChangeChina.onValueChanged.RemoveAllListeners();
         btnChangeChina.onEndEdit.RemoveAllListeners();
+        btnChangeChina.text = "";
         btnChangeChina.onValueChanged.AddListener(SwitchChineseInputCheek);
         btnChangeChina.onEndEdit.AddListener(SwitchChineseInputEnd);
 
-        btnChangeChina_2.text = "";
         transform.localScale = Vector3.zero;
         btnChangeChina_2.onValueChanged.RemoveAllListeners();
         btnChangeChina_2.onEndEdit.RemoveAllListeners();
+        btnChangeChina_2.text = "";
         btnChangeChina_2.onValueChanged.AddListener(SwitchChineseInputCheek);
         btnChangeChina_2.onEndEdit.AddListener(SwitchChineseInputEnd);
         if (keyboardType == 0) {

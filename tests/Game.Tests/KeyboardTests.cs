@@ -25,6 +25,15 @@ public class KeyboardTests
     }
 
     [Fact]
+    public void ChineseInputTakenAgainKeepsWhatTheFieldAddedBefore()
+    {
+        var s = Open(0);
+        s.Run("click BigKeyboard/NumberKeyboardPanel/btn1", "call . HorTypewritingPanel SwitchChineseInput", "call btnChangeChina InputField set_text \"你好\"");
+        Assert.DoesNotContain("changeTextAction", s.Run("call . HorTypewritingPanel SwitchChineseInput"));
+        Assert.Contains("inputEndAction(\"1你好世界\")", s.Run("type btnChangeChina 世界"));
+    }
+
+    [Fact]
     public void ASubstanceButtonTypesItsFormulaAndConfirmHandsItBack()
     {
         var s = Open(1);
