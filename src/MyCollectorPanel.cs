@@ -544,7 +544,7 @@ public class MyCollectorPanel : BaseItem
 
     /// <summary>
     /// Binds a pooled folder row to one folder. A reused row may still be expanded from its last
-    /// binding. An active first child is taken to mean that, and the row is then shrunk back to its
+    /// binding. Active children are taken to mean that, and the row is then shrunk back to its
     /// collapsed size before its children are hidden.
     /// </summary>
     private void SetOverallSituationFolderInfo(Button folderPrefab, CreateNewFolder createNewFolder)
@@ -561,7 +561,16 @@ public class MyCollectorPanel : BaseItem
         bool IsOpen = false;
 
         bool isLive = false;
-        int count = FolderSubcontent.transform.childCount;
+        // Only active children count, as on collapse: expand shifted by its reply's items, which
+        // may be fewer than the pooled ones.
+        int count = 0;
+        for (int i = 0; i < FolderSubcontent.transform.childCount; i++)
+        {
+            if (FolderSubcontent.transform.GetChild(i).gameObject.activeSelf)
+            {
+                count++;
+            }
+        }
         if(count > 0)
         {
             isLive = FolderSubcontent.transform.GetChild(0).gameObject.activeSelf;
@@ -571,7 +580,7 @@ public class MyCollectorPanel : BaseItem
         if (isLive)
         {
             SetToOtherParentAgainSetOriginal(IsOpen, folderPrefabRectTran, () => {
-                // Passing false with the full child count shifts the children down by 40 per
+                // Passing false with the active child count shifts the children down by 40 per
                 // child. This undoes the upward shift made when the row was expanded.
                 folderPrefabRectTran.sizeDelta = this.folderPrefabSizeDelta;
             }, _TemporaryOtherParent, count);
@@ -771,11 +780,10 @@ public class MyCollectorPanel : BaseItem
             Singleton_My<UIManager>.Instance.HideWnd("Hall/HallPanel.prefab");
             if(nowType == 1)
             {
-                // topicListVO1 is the same object that every row of this folder captured. Setting
-                // type and replacing list here changes what later redo clicks in this folder
-                // search.
+                // topicListVO is shared by every row of this folder, so a copy takes the type and
+                // the one question, and later redo clicks still search the whole list.
                 TopicListVO topicListVO1 = null;
-                topicListVO1 = topicListVO;
+                topicListVO1 = JsonUtility.FromJson<TopicListVO>(JsonUtility.ToJson(topicListVO));
                 topicListVO1.type = 9;
                 TopicVO topicVO = topicListVO.list.Find(s => s.id == contentID);
                 topicListVO1.list = new List<TopicVO>();

@@ -200,6 +200,7 @@ namespace UnityEngine
             }
         }
         public static T FromJson<T>(string json) => Newtonsoft.Json.JsonConvert.DeserializeObject<T>(json, Settings);
+        public static string ToJson(object obj) => Newtonsoft.Json.JsonConvert.SerializeObject(obj, Settings);
     }
 
     [AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }

@@ -87,4 +87,34 @@ public class MyCollectorTests
         s.Run("click " + folder, "wait 0.1");
         Assert.Empty(Rows(s, folder + "/FolderSubcontent"));
     }
+
+    [Fact]
+    public void AFolderOpenedWithFewerItemsThanItHeldBeforeClosesBackToItsPlaceWhenTheListRefreshes()
+    {
+        using var s = Open();
+        string folder = Browse + "FolderPrefab(Clone)", item = folder + "/FolderSubcontent/TexTitlePrefab(Clone)";
+        float closed = s.Player.Obj(folder + "/TexFolderName").transform.localPosition.y;
+        s.Run("click " + folder, "wait 0.1", "click " + item + "/ImaOperation", "click OperationFolderController/ImaOperationFolderBG/ButDelete", "wait 0.1");
+        s.Run("click " + folder, "wait 0.1", "click " + item + "/ImaOperation", "click OperationFolderController/ImaOperationFolderBG/ButDelete", "wait 0.1");
+        Assert.Equal(closed, s.Player.Obj(folder + "/TexFolderName").transform.localPosition.y);
+    }
+
+    [Fact]
+    public void RedoHandsOnEachQuestionOfAFolderAlone()
+    {
+        const string Redo = "Hall/Topic/SubtitleDoTheTitlePanel.prefab";
+        using var s = Open();
+        Recorder.Got.Clear();
+        Singleton_My<UIManager>.Instance.Register<Recorder>(Redo);
+        try
+        {
+            string item = Browse + "FolderPrefab(Clone)/FolderSubcontent/TexTitlePrefab(Clone)";
+            s.Run("click " + Browse + "FolderPrefab(Clone)", "wait 0.1", "click " + item + "[0]/ImaChongZuo", "click " + item + "[1]/ImaChongZuo");
+            Assert.Equal(new int?[] { 101, 102 }, Recorder.Got.Select(g => ((TopicListVO)g.Item2).list.Single()?.id));
+        }
+        finally
+        {
+            Singleton_My<UIManager>.Instance.Register<Window>(Redo);
+        }
+    }
 }

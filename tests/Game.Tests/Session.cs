@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using UnityEngine;
@@ -55,4 +56,11 @@ public class Session : IDisposable
         _server.Kill();
         _server.WaitForExit();
     }
+}
+
+/// <summary>Stands in for the hot-update window of a path: keeps the messages it gets.</summary>
+public class Recorder : Window
+{
+    public static readonly List<(UIMsgID, object)> Got = new List<(UIMsgID, object)>();
+    public override bool OnMessage(UIMsgID msgID, object p1 = null, object p2 = null, object p3 = null) { Got.Add((msgID, p1)); return true; }
 }

@@ -10,13 +10,6 @@ public class TestPaperTests : IDisposable
     const string Analysis = "Hall/TestPaper/TestPaperAnalysisPanel.prefab";
     const string Exchange = "Hall/HomePage/ExchangeDetailsPanel.prefab";
 
-    /// <summary>Stands in for the hot-update window of a path: keeps the messages it gets.</summary>
-    class Recorder : Window
-    {
-        public static readonly List<(UIMsgID, object)> Got = new List<(UIMsgID, object)>();
-        public override bool OnMessage(UIMsgID msgID, object p1 = null, object p2 = null, object p3 = null) { Got.Add((msgID, p1)); return true; }
-    }
-
     static Session Item(int vipExpireTime)
     {
         var s = new Session();
